@@ -1,0 +1,81 @@
+// Stand-in for the XAML framework (Microsoft.UI.Xaml, Microsoft.UI.Xaml.Controls,
+// Microsoft.UI.Xaml.Media): plain managed classes for the types the library uses. Nothing is
+// drawn; an element keeps what it is given. Each goes native as a CCW with the IInspectable vtable.
+using System;
+using System.Collections.Generic;
+
+namespace Microsoft.UI.Xaml
+{
+    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.UI.Xaml.UIElement))]
+    public class UIElement
+    {
+        public UIElement() { }
+
+        protected UIElement(WinRT.DerivedComposed _) { }
+    }
+
+    public class FrameworkElement : UIElement
+    {
+        public FrameworkElement() { }
+
+        protected FrameworkElement(WinRT.DerivedComposed composed) : base(composed) { }
+    }
+
+    public class ResourceDictionary : Dictionary<object, object>
+    {
+    }
+}
+
+namespace Microsoft.UI.Xaml.Controls
+{
+    using Microsoft.UI.Xaml;
+
+    public class Control : FrameworkElement
+    {
+        public Control() { }
+
+        protected Control(WinRT.DerivedComposed composed) : base(composed) { }
+    }
+
+    public class ContentControl : Control
+    {
+        public ContentControl() { }
+
+        protected ContentControl(WinRT.DerivedComposed composed) : base(composed) { }
+    }
+
+    public class Panel : FrameworkElement
+    {
+        public Panel() { }
+
+        protected Panel(WinRT.DerivedComposed composed) : base(composed) { }
+    }
+
+    public class ColumnDefinition
+    {
+    }
+}
+
+namespace Microsoft.UI.Xaml.Media
+{
+    /// <summary>Paints an area (named by the library's using directives only).</summary>
+    public class Brush
+    {
+    }
+}
+
+namespace ABI.Microsoft.UI.Xaml
+{
+    using global::WinRT;
+
+    public static class UIElement
+    {
+        public static readonly nint AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftablePtr;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.UI.Xaml.UIElement obj) => MarshalInspectable<global::Microsoft.UI.Xaml.UIElement>.CreateMarshaler2(obj, GuidGenerator.GetIID(typeof(global::Microsoft.UI.Xaml.UIElement)));
+        public static IntPtr GetAbi(ObjectReferenceValue value) => value.GetAbi();
+        public static global::Microsoft.UI.Xaml.UIElement FromAbi(IntPtr thisPtr) => MarshalInspectable<global::Microsoft.UI.Xaml.UIElement>.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::Microsoft.UI.Xaml.UIElement obj) => CreateMarshaler2(obj).Detach();
+        public static void DisposeMarshaler(ObjectReferenceValue value) => value.Dispose();
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+    }
+}
