@@ -114,6 +114,16 @@ namespace WinRT
         }
     }
 
+    /// <summary>
+    /// A managed object whose CCW answers for interfaces no attribute names, such as an interface
+    /// of a generic instance whose id depends on the type arguments. The entries are cached per
+    /// type, so they must depend on the object's type only.
+    /// </summary>
+    public interface ICustomInterfaceEntries
+    {
+        IEnumerable<(Guid iid, IntPtr vtable)> GetInterfaceEntries();
+    }
+
     public static class ComWrappersSupport
     {
         private static readonly WinRTComWrappers Wrappers = new WinRTComWrappers();
@@ -289,7 +299,7 @@ namespace WinRT
             internal static void GetIUnknown(out IntPtr qi, out IntPtr addRef, out IntPtr release) =>
                 GetIUnknownImpl(out qi, out addRef, out release);
 
-            internal static ComInterfaceEntry[] GetEntries(Type type) => Entries.GetOrAdd(type, static t =>
+            internal static ComInterfaceEntry[] GetEntries(Type type, object obj = null) => Entries.GetOrAdd(type, static (t, o) =>
             {
                 var entries = new List<ComInterfaceEntry>();
                 foreach (Type iface in t.GetInterfaces())
@@ -315,14 +325,18 @@ namespace WinRT
                         entries.Add(new ComInterfaceEntry { IID = GuidGenerator.GetIID(t), Vtable = vt });
                     }
                 }
+                if (o is ICustomInterfaceEntries custom)
+                {
+                    entries.AddRange(custom.GetInterfaceEntries().Select(e => new ComInterfaceEntry { IID = e.iid, Vtable = e.vtable }));
+                }
                 entries.Add(new ComInterfaceEntry { IID = InterfaceIIDs.IInspectable_IID, Vtable = IInspectable.Vftbl.AbiToProjectionVftablePtr });
                 return entries.ToArray();
-            });
+            }, obj);
 
             protected override ComInterfaceEntry* ComputeVtables(object obj, CreateComInterfaceFlags flags, out int count)
             {
                 Type type = obj.GetType();
-                ComInterfaceEntry[] entries = GetEntries(type);
+                ComInterfaceEntry[] entries = GetEntries(type, obj);
                 count = entries.Length;
                 return (ComInterfaceEntry*)NativeEntries.GetOrAdd(type, t =>
                 {

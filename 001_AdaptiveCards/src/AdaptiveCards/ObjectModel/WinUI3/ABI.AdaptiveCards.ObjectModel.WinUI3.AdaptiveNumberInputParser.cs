@@ -4,6 +4,8 @@
 
 #nullable enable
 
+using WinRT;
+
 namespace AdaptiveCards.ObjectModel.WinUI3 {
 
     /// <summary>

@@ -62,6 +62,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveActionParserRegistration x, AdaptiveActionParserRegistration y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(AdaptiveActionParserRegistration x, AdaptiveActionParserRegistration y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveActionParserRegistration));
 
         public bool Equals(AdaptiveActionParserRegistration other) => this == other; // This is fine since we overloaded ==, and reference equality does not apply to structs.
         public override bool Equals(object obj) => obj is AdaptiveActionParserRegistration that && this == that; // This is fine since we overloaded ==, and reference equality does not apply to structs.

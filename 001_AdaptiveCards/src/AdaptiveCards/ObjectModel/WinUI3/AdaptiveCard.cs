@@ -84,6 +84,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveCard x, AdaptiveCard y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator !=(AdaptiveCard x, AdaptiveCard y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCard));
         public bool Equals(AdaptiveCard other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveCard &&  this == (AdaptiveCard)obj;
         /// <summary>

@@ -93,6 +93,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         // This is a non-virtual static method on purpose, so that T.op_Inequality(t1, t2) calls the right
         // operator based on the static type T, instead of the runtime type from object.
         public static bool operator !=(AdaptiveCardParseResult x, AdaptiveCardParseResult y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCardParseResult));
 
         // Equality comparison is based on the native object pointer.
         public bool Equals(AdaptiveCardParseResult other) =>

@@ -89,6 +89,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveCarousel x, AdaptiveCarousel y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator !=(AdaptiveCarousel x, AdaptiveCarousel y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCarousel));
         public bool Equals(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveCarousel other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveCarousel that && this == that;
         /// <summary>

@@ -76,6 +76,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveChoiceInput x, AdaptiveChoiceInput y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
         public static bool operator !=(AdaptiveChoiceInput x, AdaptiveChoiceInput y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveChoiceInput));
         public bool Equals(AdaptiveChoiceInput other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveChoiceInput other && this == other;
         /// <summary>

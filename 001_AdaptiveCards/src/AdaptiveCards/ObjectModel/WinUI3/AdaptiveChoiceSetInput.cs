@@ -60,6 +60,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveChoiceSetInput x, global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveChoiceSetInput y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
         public static bool operator !=(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveChoiceSetInput x, global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveChoiceSetInput y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveChoiceSetInput));
         public bool Equals(AdaptiveChoiceSetInput other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveChoiceSetInput other && this == other;
         /// <summary>

@@ -74,6 +74,7 @@ private global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveExecuteActionParser _d
         /// </summary>
         public static bool operator ==(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteActionParser x, global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteActionParser y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator !=(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteActionParser x, global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteActionParser y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveExecuteActionParser));
         public bool Equals(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteActionParser other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveExecuteActionParser that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();

@@ -74,6 +74,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveFact x, AdaptiveFact y) => (x?.ThisPtr ?? default(nint)) == (y?.ThisPtr ?? default(nint));
         public static bool operator !=(AdaptiveFact x, AdaptiveFact y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveFact));
         public bool Equals(AdaptiveFact other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveFact other && this == other;
         /// <summary>

@@ -86,6 +86,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveFactSet x, AdaptiveFactSet y) => (x?.ThisPtr ?? default(nint)) == (y?.ThisPtr ?? default(nint));
         public static bool operator !=(AdaptiveFactSet x, AdaptiveFactSet y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveFactSet));
         public bool Equals(AdaptiveFactSet other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveFactSet other && this == other;
         public override int GetHashCode() => ThisPtr.GetHashCode();

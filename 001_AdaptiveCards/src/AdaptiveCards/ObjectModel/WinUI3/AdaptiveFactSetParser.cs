@@ -78,6 +78,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveFactSetParser x, AdaptiveFactSetParser y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator !=(AdaptiveFactSetParser x, AdaptiveFactSetParser y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveFactSetParser));
         public bool Equals(AdaptiveFactSetParser other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveFactSetParser other && this == other;
         /// <summary>

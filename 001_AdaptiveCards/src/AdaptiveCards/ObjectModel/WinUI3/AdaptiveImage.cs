@@ -74,6 +74,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveImage x, AdaptiveImage y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator !=(AdaptiveImage x, AdaptiveImage y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveImage));
         public bool Equals(AdaptiveImage other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveImage other && this == other;
         /// <summary>

@@ -67,6 +67,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveImageParser x, AdaptiveImageParser y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(AdaptiveImageParser x, AdaptiveImageParser y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveImageParser));
         public bool Equals(AdaptiveImageParser other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveImageParser that && this == that;
         /// <summary>

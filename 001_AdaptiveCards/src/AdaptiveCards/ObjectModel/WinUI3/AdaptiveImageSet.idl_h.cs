@@ -63,6 +63,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         public static bool operator ==(AdaptiveImageSet x, AdaptiveImageSet y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(AdaptiveImageSet x, AdaptiveImageSet y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveImageSet));
         public bool Equals(AdaptiveImageSet other) => this == other;
         public override bool Equals(object obj) => obj is AdaptiveImageSet that && this == that;
         /// <summary>

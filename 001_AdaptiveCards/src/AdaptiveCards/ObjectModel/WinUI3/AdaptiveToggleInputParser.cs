@@ -31,16 +31,22 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// _inner is normally set by the constructor. The fallback goes through NativeObject, which
         /// in this class returns _inner as well.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private IntPtr ThisPtr
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        }
 #pragma warning disable CS0108
 #pragma warning disable CS0114
         private volatile global::WinRT.IObjectReference ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser;
 #pragma warning restore CS0114
 #pragma warning restore CS0108
 
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveToggleInputParser => _inner;
+        private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveToggleInputParser
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => _inner;
+        }
 
         /// <summary>
         /// Returns a cached object reference for <see cref="global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveElementParser"/>.
@@ -56,9 +62,12 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser => ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser ?? 
+        private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser ?? 
             Make___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser();
+        }
         private IAdaptiveToggleInputParser _default => null;
         /// <summary>
         /// Activates a new native instance through the runtime's activation factory, then registers

@@ -27,8 +27,11 @@ namespace AdaptiveCards.ObjectModel.WinUI3
     {
         private global::WinRT.IObjectReference _inner;
 
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        private IntPtr ThisPtr
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        }
 #pragma warning disable CS0108
 #pragma warning disable CS0114
         private volatile global::WinRT.IObjectReference ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveActionElement;
@@ -39,8 +42,11 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// The toggle-visibility interface is the one _inner was cast to at construction, so it
         /// needs no separate query or cache.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveToggleVisibilityAction => _inner;
+        private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveToggleVisibilityAction
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => _inner;
+        }
 
         /// <summary>
         /// Returns a cached object reference for <see cref="global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveActionElement"/>.
@@ -59,9 +65,12 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// The volatile read skips the query once the cached reference exists. Only the first
         /// access pays for the NoInlining slow path.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveActionElement => ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveActionElement ?? 
+        private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveActionElement
+        {
+            [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get => ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveActionElement ?? 
             Make___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveActionElement();
+        }
         private IAdaptiveToggleVisibilityAction _default => null;
 
         /// <summary>

@@ -89,6 +89,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// Defined as the exact negation of ==, so the two operators can never disagree.
         /// </summary>
         public static bool operator !=(AdaptiveCarouselPage x, AdaptiveCarouselPage y) => !(x == y);
+        internal static global::System.Guid PIID => global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCarouselPage));
 
         /// <summary>
         /// Delegates to the pointer comparison, so IEquatable agrees with ==.

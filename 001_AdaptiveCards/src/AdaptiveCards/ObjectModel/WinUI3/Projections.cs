@@ -10,6 +10,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCardElement))]
     public interface IAdaptiveCardElement
     {
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCardElement));
         /// <summary>
         /// Serializes the element back to a JSON object, including whatever is held in
         /// AdditionalProperties.
@@ -148,6 +149,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.AdaptiveCards.ObjectModel.WinUI3.IAdaptiveColumnSet))]
     internal interface IAdaptiveColumnSet
     {
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveColumnSet));
         /// <summary>
         /// Columns holds the concrete AdaptiveColumn type rather than the element interface, so
         /// only columns can be added here.
@@ -169,6 +171,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.AdaptiveCards.ObjectModel.WinUI3.IAdaptiveContainerBase))]
     public interface IAdaptiveContainerBase
     {
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveContainerBase));
         bool Bleed { get; set; }
         /// <summary>
         /// BleedDirection has no setter; it can only be read through this interface.
@@ -201,6 +204,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.AdaptiveCards.ObjectModel.WinUI3.IAdaptiveElementParser))]
     public interface IAdaptiveElementParser
     {
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveElementParser));
         /// <summary>
         /// Custom element parsers receive both registrations so that nested elements and actions
         /// can be parsed recursively; the warnings list is passed in so a parser can append to it.

@@ -2,7 +2,7 @@
 namespace ABI.AdaptiveCards.ObjectModel.WinUI3
 {
     using global::System;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     using global::WinRT;
     using global::WinRT.Interop;
 

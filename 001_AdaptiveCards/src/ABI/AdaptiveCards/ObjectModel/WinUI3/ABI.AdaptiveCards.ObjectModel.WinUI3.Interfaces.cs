@@ -7,7 +7,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("66E0218B-4318-5D07-BA3C-1B05BD4D75F6")]
-    internal interface IAdaptiveContainerBase : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveContainerBase
+    internal partial interface IAdaptiveContainerBase : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveContainerBase
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -230,7 +230,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("890D4236-3E32-5FBA-ADCE-AC75E2B7BC51")]
-    internal interface IAdaptiveElementParser : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveElementParser
+    internal partial interface IAdaptiveElementParser : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveElementParser
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -249,7 +249,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("C749123C-5D1E-5771-AB41-45AF9744998C")]
-    internal interface IAdaptiveElementWithRemoteResources : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveElementWithRemoteResources
+    internal partial interface IAdaptiveElementWithRemoteResources : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveElementWithRemoteResources
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -264,7 +264,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("0AC70C29-FA90-4C28-A6D1-A6EF58126085")]
-    internal interface IAdaptiveInline : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveInline
+    internal partial interface IAdaptiveInline : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveInline
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -285,7 +285,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("35042A1E-9252-54AA-8F37-1B3E922661CB")]
-    internal interface IAdaptiveInputElement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveInputElement
+    internal partial interface IAdaptiveInputElement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveInputElement
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -394,7 +394,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("98F66A00-C39B-59D5-9D8C-0F8559EC0B4B")]
-    internal interface IAdaptiveTextElement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveTextElement
+    internal partial interface IAdaptiveTextElement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveTextElement
     {
         public static nint AbiToProjectionVftablePtr;
 

@@ -18,7 +18,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [DynamicInterfaceCastableImplementation]
     [Guid("9793D796-13B4-5F66-B6B0-6BB463A8A6E8")]
-    internal interface IAdaptiveActionElement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveActionElement
+    internal partial interface IAdaptiveActionElement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveActionElement
     {
         /// <summary>
         /// Static and shared by every instance, so it is set once for the whole interface rather
@@ -375,6 +375,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial struct AdaptiveUnsupportedElement
     {
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveUnsupportedElement));
         /// <summary>
         /// A null element produces a null marshaler instead of a call into the marshaling helper,
         /// so callers can pass null through.
@@ -429,6 +430,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial struct AdaptiveWarning
     {
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveWarning));
         /// <summary>
         /// Same pattern as for unsupported elements: a null warning produces a null marshaler.
         /// </summary>

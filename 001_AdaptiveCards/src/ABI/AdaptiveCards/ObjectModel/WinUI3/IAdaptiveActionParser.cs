@@ -6,7 +6,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("44A6DF69-213E-5920-834D-A30AFB8BDD8E")]
-    interface IAdaptiveActionParser : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveActionParser
+    partial interface IAdaptiveActionParser : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveActionParser
     {
         public static nint AbiToProjectionVftablePtr;
 

@@ -6,7 +6,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("613D5415-5306-5238-AFF5-3DB2698A3A0B")]
-    interface IAdaptiveCardElement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCardElement
+    partial interface IAdaptiveCardElement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCardElement
     {
         public static nint AbiToProjectionVftablePtr;
 

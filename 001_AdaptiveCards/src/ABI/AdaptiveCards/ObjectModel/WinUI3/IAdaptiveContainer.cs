@@ -6,7 +6,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.Guid("5E19B40E-F565-53CF-8A97-0313F721F14C")]
-    interface IAdaptiveContainer : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveContainer
+    partial interface IAdaptiveContainer : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveContainer
     {
         public static nint AbiToProjectionVftablePtr;
 

@@ -13,7 +13,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3{
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("213FD6FD-6C26-53E3-922B-1463C7254CC5")]
-    interface IContentSource : global::AdaptiveCards.ObjectModel.WinUI3.IContentSource
+    partial interface IContentSource : global::AdaptiveCards.ObjectModel.WinUI3.IContentSource
     {
         /// <summary>
         /// Filled in elsewhere with the vtable that native callers use to invoke a managed

@@ -1,0 +1,75 @@
+// ABI of IAdaptiveRequirement: the static methods that call the native vtable slots of the interface, and the helper type that casts a native object to it.
+namespace ABI.AdaptiveCards.ObjectModel.WinUI3
+{
+    [global::System.Runtime.InteropServices.Guid("E9553C58-0E73-5AE4-A9CD-A3DFE38E3598")]
+    internal static class IAdaptiveRequirementMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("E9553C58-0E73-5AE4-A9CD-A3DFE38E3598");
+
+        public static unsafe string get_Name(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void set_Name(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
+            }
+        }
+
+        public static unsafe string get_Version(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void set_Version(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
+            }
+        }
+    }
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.Guid("E9553C58-0E73-5AE4-A9CD-A3DFE38E3598")]
+    internal interface IAdaptiveRequirement : global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveRequirement
+    {
+    }
+}
