@@ -24,7 +24,7 @@ namespace WinRT
             }
             Type type = Type.GetTypeFromHandle(interfaceType);
             Type helper = type.GetHelperType();
-            if (helper is null || !helper.IsInterface || helper.GetCustomAttribute<DynamicInterfaceCastableImplementationAttribute>(false) is null)
+            if (NativeObject is null || helper is null || !helper.IsInterface || helper.GetCustomAttribute<DynamicInterfaceCastableImplementationAttribute>(false) is null)
             {
                 return throwIfNotImplemented ? throw new InvalidCastException($"{GetType()} cannot be cast to {type}.") : false;
             }

@@ -10,22 +10,26 @@ namespace WinRT
 {
     public static class MarshalInspectable<T>
     {
-        public static IObjectReference CreateMarshaler<V>(T o, Guid iid, bool unwrapObject = true)
+        /// <param name="noClassDef">
+        /// True: a projected object passes its own native object, queried for the interface, rather
+        /// than a CCW of its managed wrapper.
+        /// </param>
+        public static IObjectReference CreateMarshaler<V>(T o, Guid iid, bool noClassDef = true)
         {
-            IntPtr ptr = CreateMarshaler2(o, iid, unwrapObject).Detach();
+            IntPtr ptr = CreateMarshaler2(o, iid, noClassDef).Detach();
             return ObjectReference<V>.Attach(ref ptr, iid);
         }
 
-        public static IObjectReference CreateMarshaler(T o, bool unwrapObject = true) =>
-            CreateMarshaler<IUnknownVftbl>(o, InterfaceIIDs.IInspectable_IID, unwrapObject);
+        public static IObjectReference CreateMarshaler(T o, bool noClassDef = true) =>
+            CreateMarshaler<IUnknownVftbl>(o, InterfaceIIDs.IInspectable_IID, noClassDef);
 
-        public static ObjectReferenceValue CreateMarshaler2(T o, Guid iid, bool unwrapObject = true)
+        public static ObjectReferenceValue CreateMarshaler2(T o, Guid iid, bool noClassDef = true)
         {
             if (o is null)
             {
                 return default;
             }
-            if (unwrapObject && o is IWinRTObject winrt && winrt.HasUnwrappableNativeObject)
+            if (noClassDef && o is IWinRTObject winrt && winrt.HasUnwrappableNativeObject)
             {
                 ExceptionHelpers.ThrowExceptionForHR(winrt.NativeObject.TryAs(iid, out IntPtr ppv));
                 return new ObjectReferenceValue(ppv);
@@ -33,14 +37,14 @@ namespace WinRT
             return new ObjectReferenceValue(ComWrappersSupport.CreateCCWForObject(o, iid));
         }
 
-        public static ObjectReferenceValue CreateMarshaler2(T o, bool unwrapObject = true) =>
-            CreateMarshaler2(o, InterfaceIIDs.IInspectable_IID, unwrapObject);
+        public static ObjectReferenceValue CreateMarshaler2(T o, bool noClassDef = true) =>
+            CreateMarshaler2(o, InterfaceIIDs.IInspectable_IID, noClassDef);
 
         public static IntPtr GetAbi(IObjectReference objRef) => objRef?.ThisPtr ?? IntPtr.Zero;
 
         public static T FromAbi(IntPtr ptr) => ComWrappersSupport.CreateRcwForComObject<T>(ptr);
 
-        public static IntPtr FromManaged(T o, bool unwrapObject = true) => CreateMarshaler2(o, unwrapObject).Detach();
+        public static IntPtr FromManaged(T o, bool noClassDef = true) => CreateMarshaler2(o, noClassDef).Detach();
 
         public static void DisposeMarshaler(IObjectReference objRef) => objRef?.Dispose();
 

@@ -59,10 +59,11 @@ namespace WinRT
         public IObjectReference As(Guid iid) => As<IUnknownVftbl>(iid);
 
         /// <summary>QueryInterface through the vtable; ppv holds an owned pointer on success.</summary>
-        public unsafe int TryAs(Guid iid, out IntPtr ppv)
+        public unsafe int TryAs(in Guid iid, out IntPtr ppv)
         {
             IntPtr result = IntPtr.Zero;
-            int hr = (*(IUnknownVftbl**)ThisPtr)->QueryInterface(ThisPtr, &iid, &result);
+            Guid id = iid;
+            int hr = (*(IUnknownVftbl**)ThisPtr)->QueryInterface(ThisPtr, &id, &result);
             ppv = hr >= 0 ? result : IntPtr.Zero;
             return hr;
         }

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 namespace Windows.Foundation
 {
+    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Foundation.TypedEventHandler<,>))]
     public delegate void TypedEventHandler<TSender, TResult>(TSender sender, TResult args);
 
     public enum AsyncStatus

@@ -6,12 +6,42 @@ using System.Collections.Generic;
 
 namespace Microsoft.UI.Xaml
 {
+    /// <summary>
+    /// The base of every element. A plain element has no native object; a projected class that
+    /// derives from it (a control of the library) brings its own and inherits the caches here.
+    /// </summary>
     [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.UI.Xaml.UIElement))]
-    public class UIElement
+    public class UIElement : WinRT.IWinRTObject
     {
+        private System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
+        private System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> _additionalTypeData;
+
         public UIElement() { }
 
         protected UIElement(WinRT.DerivedComposed _) { }
+
+        WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => null;
+        bool WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
+        System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache =>
+            _queryInterfaceCache ??= new();
+        System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData =>
+            _additionalTypeData ??= new();
+
+        /// <summary>
+        /// Whether managed code answers an interface itself rather than the native object of a
+        /// derived projected class: true for the interfaces of its managed type that are not projected.
+        /// </summary>
+        protected virtual bool IsOverridableInterface(Guid iid)
+        {
+            foreach (Type type in GetType().GetInterfaces())
+            {
+                if (!type.IsDefined(typeof(WinRT.WindowsRuntimeTypeAttribute), false) && type.GUID == iid)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
     }
 
     public class FrameworkElement : UIElement

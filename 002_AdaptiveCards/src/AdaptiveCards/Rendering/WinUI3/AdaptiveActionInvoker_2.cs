@@ -63,7 +63,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Wraps a new native invoker bound to renderResult, created through the class's factory
         /// interface.
         /// </summary>
-        public AdaptiveActionInvoker(global::AdaptiveCards.ObjectModel.WinUI3.RenderedAdaptiveCard renderResult)
+        public AdaptiveActionInvoker(global::AdaptiveCards.Rendering.WinUI3.RenderedAdaptiveCard renderResult)
         {
             nint __renderResult = global::AdaptiveCards.Rendering.WinUI3.AdaptiveActionInvoker._IAdaptiveActionInvokerFactory.Instance.CreateInstance(renderResult);
             try

@@ -44,6 +44,10 @@ namespace AdaptiveCards.Rendering.WinUI3
             private static _IAdaptiveMediaEventInvokerFactory _instance = new _IAdaptiveMediaEventInvokerFactory();
             internal static _IAdaptiveMediaEventInvokerFactory Instance => _instance;
 
+            /// <summary>A new native invoker for the render result; the caller owns the returned pointer.</summary>
+            public nint CreateInstance(global::AdaptiveCards.Rendering.WinUI3.RenderedAdaptiveCard renderResult) =>
+                global::ABI.AdaptiveCards.Rendering.WinUI3.FactoryCalls.CreateInstance(_obj, renderResult);
+
             IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             /// <summary>
             /// False because this wraps an activation factory, not an instance that managed code

@@ -139,14 +139,14 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// The interface members and the public members below call the same native accessors. A
         /// value set through one is read back through the other.
         /// </summary>
-        ObjectModel.ForegroundColor IAdaptiveTextStyleConfig.Color
+        ObjectModel.WinUI3.ForegroundColor IAdaptiveTextStyleConfig.Color
         {
             get { return StyleMethods.get_Color(TextStyleConfigObjRef); }
             // Values pass straight to native; any range checking on them happens there, not here.
             set { StyleMethods.set_Color(TextStyleConfigObjRef, value); }
         }
 
-        ObjectModel.FontType IAdaptiveTextStyleConfig.FontType
+        ObjectModel.WinUI3.FontType IAdaptiveTextStyleConfig.FontType
         {
             get { return StyleMethods.get_FontType(TextStyleConfigObjRef); }
             set { StyleMethods.set_FontType(TextStyleConfigObjRef, value); }
@@ -161,13 +161,13 @@ namespace AdaptiveCards.Rendering.WinUI3
             set { StyleMethods.set_IsSubtle(TextStyleConfigObjRef, value); }
         }
 
-        ObjectModel.TextSize IAdaptiveTextStyleConfig.Size
+        ObjectModel.WinUI3.TextSize IAdaptiveTextStyleConfig.Size
         {
             get { return StyleMethods.get_Size(TextStyleConfigObjRef); }
             set { StyleMethods.set_Size(TextStyleConfigObjRef, value); }
         }
 
-        ObjectModel.TextWeight IAdaptiveTextStyleConfig.Weight
+        ObjectModel.WinUI3.TextWeight IAdaptiveTextStyleConfig.Weight
         {
             get { return StyleMethods.get_Weight(TextStyleConfigObjRef); }
             set { StyleMethods.set_Weight(TextStyleConfigObjRef, value); }
@@ -177,13 +177,13 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Public counterparts of the interface members above, so callers need no cast. Keep both
         /// sets calling the same accessors.
         /// </summary>
-        public ObjectModel.ForegroundColor Color
+        public ObjectModel.WinUI3.ForegroundColor Color
         {
             get { return StyleMethods.get_Color(TextStyleConfigObjRef); }
             set { StyleMethods.set_Color(TextStyleConfigObjRef, value); }
         }
 
-        public ObjectModel.FontType FontType
+        public ObjectModel.WinUI3.FontType FontType
         {
             get { return StyleMethods.get_FontType(TextStyleConfigObjRef); }
             set { StyleMethods.set_FontType(TextStyleConfigObjRef, value); }
@@ -195,13 +195,13 @@ namespace AdaptiveCards.Rendering.WinUI3
             set { StyleMethods.set_IsSubtle(TextStyleConfigObjRef, value); }
         }
 
-        public ObjectModel.TextSize Size
+        public ObjectModel.WinUI3.TextSize Size
         {
             get { return StyleMethods.get_Size(TextStyleConfigObjRef); }
             set { StyleMethods.set_Size(TextStyleConfigObjRef, value); }
         }
 
-        public ObjectModel.TextWeight Weight
+        public ObjectModel.WinUI3.TextWeight Weight
         {
             get { return StyleMethods.get_Weight(TextStyleConfigObjRef); }
             set { StyleMethods.set_Weight(TextStyleConfigObjRef, value); }

@@ -35,6 +35,7 @@ namespace AdaptiveCards.Rendering.WinUI3
     [global::System.Runtime.InteropServices.GuidAttribute("3F53129C-C84D-589C-89F8-13D55528008E")]
     internal interface IAdaptiveActionEventArgs
     {
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.Rendering.WinUI3.IAdaptiveActionEventArgs));
         global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveActionElement Action { get; }
         global::AdaptiveCards.Rendering.WinUI3.AdaptiveInputs Inputs { get; }
     }

@@ -192,6 +192,7 @@ namespace AdaptiveCards.Rendering.WinUI3
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.Rendering.WinUI3.IRenderedAdaptiveCard));
         public static global::AdaptiveCards.Rendering.WinUI3.RenderedAdaptiveCard FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.RenderedAdaptiveCard>.FromAbi(thisPtr);
         
         internal RenderedAdaptiveCard(global::WinRT.IObjectReference objRef)
@@ -327,6 +328,7 @@ namespace AdaptiveCards.Rendering.WinUI3
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.Rendering.WinUI3.ITileControl));
         public static global::AdaptiveCards.Rendering.WinUI3.TileControl FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.TileControl>.FromAbi(thisPtr);
         
         /// <summary>
@@ -421,6 +423,7 @@ namespace AdaptiveCards.Rendering.WinUI3
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         
+        internal static global::System.Guid IID { get; } = global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.Rendering.WinUI3.IWholeItemsPanel));
         public static global::AdaptiveCards.Rendering.WinUI3.WholeItemsPanel FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.WholeItemsPanel>.FromAbi(thisPtr);
         
         /// <summary>

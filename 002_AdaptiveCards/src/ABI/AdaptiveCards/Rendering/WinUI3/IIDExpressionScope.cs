@@ -69,7 +69,7 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
     /// </summary>
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("41EACC63-A5B4-572D-8FFC-685FB3CC7F7A")]
-    interface IAdaptiveActionRenderer : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveActionRenderer
+    partial interface IAdaptiveActionRenderer : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveActionRenderer
     {
         /// <summary>
         /// Holds the vtable used when a managed implementation of this interface is exposed to
@@ -102,7 +102,7 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("CDAA49FD-B0A3-5FCE-8858-2F436AF7E990")]
-    interface IAdaptiveCardResourceResolver : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveCardResourceResolver
+    partial interface IAdaptiveCardResourceResolver : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveCardResourceResolver
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
@@ -130,7 +130,7 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("AD22E9FC-0287-5E06-BC2F-75BBB2D715C2")]
-    interface IAdaptiveElementRenderer : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveElementRenderer
+    partial interface IAdaptiveElementRenderer : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveElementRenderer
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
@@ -154,7 +154,7 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("35E3310C-C382-5F46-966A-509CEDD67C6F")]
-    interface IAdaptiveInputValue : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveInputValue
+    partial interface IAdaptiveInputValue : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveInputValue
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
@@ -258,7 +258,7 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("96ABBAB1-C730-5E74-B0E5-CE7C0D40BA39")]
-    interface IAdaptiveTextStyleConfig : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveTextStyleConfig
+    partial interface IAdaptiveTextStyleConfig : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveTextStyleConfig
     {
         public static IntPtr AbiToProjectionVftablePtr;
 

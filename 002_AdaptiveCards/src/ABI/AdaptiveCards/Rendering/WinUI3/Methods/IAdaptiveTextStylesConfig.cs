@@ -1,0 +1,76 @@
+// ABI of IAdaptiveTextStylesConfig: the static methods that call the native vtable slots of the interface, and the helper type that casts a native object to it.
+namespace ABI.AdaptiveCards.Rendering.WinUI3
+{
+    [global::System.Runtime.InteropServices.Guid("68485119-253A-5910-B582-6FD35377F1AB")]
+    internal static class IAdaptiveTextStylesConfigMethods
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("68485119-253A-5910-B582-6FD35377F1AB");
+
+        public static unsafe global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextStyleConfig get_ColumnHeader(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                return global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextStyleConfig>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void set_ColumnHeader(global::WinRT.IObjectReference _obj, global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextStyleConfig value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value, global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextStyleConfig)));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value.GetAbi()));
+            }
+            finally
+            {
+                __value.Dispose();
+            }
+        }
+
+        public static unsafe global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextStyleConfig get_Heading(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                return global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextStyleConfig>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void set_Heading(global::WinRT.IObjectReference _obj, global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextStyleConfig value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value, global::WinRT.GuidGenerator.GetIID(typeof(global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextStyleConfig)));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[9](ThisPtr, __value.GetAbi()));
+            }
+            finally
+            {
+                __value.Dispose();
+            }
+        }
+    }
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.Guid("68485119-253A-5910-B582-6FD35377F1AB")]
+    internal interface IAdaptiveTextStylesConfig : global::AdaptiveCards.Rendering.WinUI3.IAdaptiveTextStylesConfig
+    {
+        public static global::System.Guid IID { get; } = new global::System.Guid("68485119-253A-5910-B582-6FD35377F1AB");
+    }
+}
