@@ -14,7 +14,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
             try
             {
                 __adaptiveJson = global::ABI.Windows.Data.Json.JsonObject.CreateMarshaler2(adaptiveJson);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, __adaptiveJson.GetAbi(), &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __adaptiveJson.GetAbi(), &__retval));
                 return global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveCardParseResult>.FromAbi(__retval);
             }
             finally
@@ -56,7 +56,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
             try
             {
                 __adaptiveJson = global::WinRT.MarshalString.CreateMarshaler(adaptiveJson);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalString.GetAbi(__adaptiveJson), &__retval));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(__adaptiveJson), &__retval));
                 return global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveCardParseResult>.FromAbi(__retval);
             }
             finally

@@ -21,26 +21,26 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
-                return global::WinRT.MarshalInterface<global::System.Uri>.FromAbi(__retval);
+                return global::ABI.System.Uri.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
 
         public static unsafe void set_Url(global::WinRT.IObjectReference _obj, global::System.Uri value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __value = default;
             try
             {
-                __value = global::WinRT.MarshalInterface<global::System.Uri>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, __value.GetAbi()));
+                __value = global::ABI.System.Uri.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
             }
             finally
             {
-                __value.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
     }
