@@ -21,63 +21,63 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
             }
         }
 
-        public static unsafe global::System.String get_ConnectionName(global::WinRT.IObjectReference _obj)
+        public static unsafe string get_ConnectionName(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
-                return global::WinRT.MarshalInterface<global::System.String>.FromAbi(__retval);
+                return global::WinRT.MarshalString.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
 
-        public static unsafe void set_ConnectionName(global::WinRT.IObjectReference _obj, global::System.String value)
+        public static unsafe void set_ConnectionName(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __value = default;
             try
             {
-                __value = global::WinRT.MarshalInterface<global::System.String>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, __value.GetAbi()));
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
             }
             finally
             {
-                __value.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
 
-        public static unsafe global::System.String get_Text(global::WinRT.IObjectReference _obj)
+        public static unsafe string get_Text(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[9](ThisPtr, &__retval));
-                return global::WinRT.MarshalInterface<global::System.String>.FromAbi(__retval);
+                return global::WinRT.MarshalString.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
 
-        public static unsafe void set_Text(global::WinRT.IObjectReference _obj, global::System.String value)
+        public static unsafe void set_Text(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __value = default;
             try
             {
-                __value = global::WinRT.MarshalInterface<global::System.String>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, __value.GetAbi()));
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[10](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
             }
             finally
             {
-                __value.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
 

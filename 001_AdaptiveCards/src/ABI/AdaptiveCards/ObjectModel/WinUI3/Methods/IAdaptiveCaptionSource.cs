@@ -6,33 +6,33 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     {
         public static global::System.Guid IID { get; } = new global::System.Guid("1843AFDC-945E-57D8-A8C4-A32CCDE2D98E");
 
-        public static unsafe global::System.String get_Label(global::WinRT.IObjectReference _obj)
+        public static unsafe string get_Label(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, &__retval));
-                return global::WinRT.MarshalInterface<global::System.String>.FromAbi(__retval);
+                return global::WinRT.MarshalString.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
 
-        public static unsafe void set_Label(global::WinRT.IObjectReference _obj, global::System.String value)
+        public static unsafe void set_Label(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __value = default;
             try
             {
-                __value = global::WinRT.MarshalInterface<global::System.String>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, __value.GetAbi()));
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
             }
             finally
             {
-                __value.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
     }

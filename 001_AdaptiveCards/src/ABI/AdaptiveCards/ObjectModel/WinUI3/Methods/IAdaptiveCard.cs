@@ -134,33 +134,33 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
             return __retval;
         }
 
-        public static unsafe global::System.String get_FallbackText(global::WinRT.IObjectReference _obj)
+        public static unsafe string get_FallbackText(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[15](ThisPtr, &__retval));
-                return global::WinRT.MarshalInterface<global::System.String>.FromAbi(__retval);
+                return global::WinRT.MarshalString.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
 
-        public static unsafe void set_FallbackText(global::WinRT.IObjectReference _obj, global::System.String value)
+        public static unsafe void set_FallbackText(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __value = default;
             try
             {
-                __value = global::WinRT.MarshalInterface<global::System.String>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[16](ThisPtr, __value.GetAbi()));
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[16](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
             }
             finally
             {
-                __value.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
 
@@ -186,33 +186,33 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
             return __retval;
         }
 
-        public static unsafe global::System.String get_Language(global::WinRT.IObjectReference _obj)
+        public static unsafe string get_Language(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[20](ThisPtr, &__retval));
-                return global::WinRT.MarshalInterface<global::System.String>.FromAbi(__retval);
+                return global::WinRT.MarshalString.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
 
-        public static unsafe void set_Language(global::WinRT.IObjectReference _obj, global::System.String value)
+        public static unsafe void set_Language(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __value = default;
             try
             {
-                __value = global::WinRT.MarshalInterface<global::System.String>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[21](ThisPtr, __value.GetAbi()));
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[21](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
             }
             finally
             {
-                __value.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
 
@@ -320,33 +320,33 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
             }
         }
 
-        public static unsafe global::System.String get_Speak(global::WinRT.IObjectReference _obj)
+        public static unsafe string get_Speak(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[30](ThisPtr, &__retval));
-                return global::WinRT.MarshalInterface<global::System.String>.FromAbi(__retval);
+                return global::WinRT.MarshalString.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
 
-        public static unsafe void set_Speak(global::WinRT.IObjectReference _obj, global::System.String value)
+        public static unsafe void set_Speak(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __value = default;
             try
             {
-                __value = global::WinRT.MarshalInterface<global::System.String>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[31](ThisPtr, __value.GetAbi()));
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[31](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
             }
             finally
             {
-                __value.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
 
@@ -364,33 +364,33 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::AdaptiveCards.ObjectModel.WinUI3.ContainerStyle, int>**)ThisPtr)[33](ThisPtr, value));
         }
 
-        public static unsafe global::System.String get_Version(global::WinRT.IObjectReference _obj)
+        public static unsafe string get_Version(global::WinRT.IObjectReference _obj)
         {
             var ThisPtr = _obj.ThisPtr;
             global::System.IntPtr __retval = default;
             try
             {
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[34](ThisPtr, &__retval));
-                return global::WinRT.MarshalInterface<global::System.String>.FromAbi(__retval);
+                return global::WinRT.MarshalString.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalString.DisposeAbi(__retval);
             }
         }
 
-        public static unsafe void set_Version(global::WinRT.IObjectReference _obj, global::System.String value)
+        public static unsafe void set_Version(global::WinRT.IObjectReference _obj, string value)
         {
             var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __value = default;
             try
             {
-                __value = global::WinRT.MarshalInterface<global::System.String>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[35](ThisPtr, __value.GetAbi()));
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[35](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
             }
             finally
             {
-                __value.Dispose();
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
 
