@@ -21,7 +21,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // Several threads may race here; CompareExchange keeps only the first reference
             // stored, so every caller sees the same cached interface even if a losing thread
             // queried the native object needlessly.
-            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IContentSource, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(0xbec05119,0xf0be,0x55bf,0xb2,0x28,0xc2,0x2d,0x60,0x35,0x8a,0xd8)), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IContentSource, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("213FD6FD-6C26-53E3-922B-1463C7254CC5")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IContentSource;
         }
         /// <summary>
@@ -53,7 +53,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         {
             // Queries the wrapped object for this class's default interface; if the native object
             // lacks it, construction fails here instead of at the first property call.
-            _inner = objRef.As(new global::System.Guid(0xC1F5BCAF,0xC05A,0x5BF3,0x90,0xFB,0x26,0x51,0xF8,0xD4,0xE8,0xFC));
+            _inner = objRef.As(new global::System.Guid("1843AFDC-945E-57D8-A8C4-A32CCDE2D98E"));
         }
 
         /// <summary>

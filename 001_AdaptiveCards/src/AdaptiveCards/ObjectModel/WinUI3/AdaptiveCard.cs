@@ -41,7 +41,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         {
             // Threads racing on first use all end up with the first stored statics reference; any
             // extra one obtained by a losing thread is not kept.
-            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardStatics, global::WinRT.ActivationFactory<AdaptiveCard>.As(new global::System.Guid(0xe921b954,0xe7a6,0x5e3f,0xa4,0xf1,0x1c,0xa6,0x5b,0xd6,0x8e,0x63)), null);
+            global::System.Threading.Interlocked.CompareExchange<global::WinRT.IObjectReference>(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardStatics, global::WinRT.ActivationFactory<AdaptiveCard>.As(new global::System.Guid("1B938380-0E82-5044-BE9B-95EA6F86CADB")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardStatics;
         }
         /// <summary>
@@ -75,7 +75,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         {
             // Queries the wrapped object for the card's default interface; an object without it
             // fails here rather than at the first member access.
-            _inner = objRef.As(new global::System.Guid(0x5EAC8A4E,0x7609,0x57DC,0xA4,0x5A,0x0B,0x02,0xDB,0x82,0xA4,0xA2));
+            _inner = objRef.As(new global::System.Guid("9BFDB7BF-6A80-5286-9197-3662A6707EE0"));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// and every caller returns that stored one.
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser()
-        {            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("6BF9BC28-8973-5245-98ED-0DEB5C1E94F4")), null);            return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser;
+        {            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser, ((IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("890D4236-3E32-5FBA-ADCE-AC75E2B7BC51")), null);            return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser;
         }
         private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser => ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser ?? Make___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser();
 
@@ -53,7 +53,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // The internal constructor only queries the given reference for the class's default
             // interface; the public constructor reaches here with the activated instance before
             // registering it.
-            _inner = objRef.As(new global::System.Guid("1FCAA59A-BEB0-56C7-B844-321BB242A46E"));
+            _inner = objRef.As(new global::System.Guid("A7D8FF27-E9C1-5FD4-B3B0-5F186DF08683"));
         }
 
         /// <summary>

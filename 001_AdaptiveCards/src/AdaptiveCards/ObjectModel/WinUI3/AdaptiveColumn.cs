@@ -115,7 +115,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // CompareExchange stores the new value only while the field is still null. A losing
             // thread's reference is dropped and the stored winner is returned, so every caller
             // shares one reference for this IID.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainerBase, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("0E477D27-F2F1-5AEC-B366-95F8032E12F9")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainerBase, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("66E0218B-4318-5D07-BA3C-1B05BD4D75F6")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainerBase;
         }
 
@@ -124,7 +124,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // Same publish-once pattern as the container-base reference, here for the card element
             // IID. A failing query surfaces from As on first property access rather than at
             // construction.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("BDE1D529-9985-51A0-B6D4-390E8E6F4F16")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("613D5415-5306-5238-AFF5-3DB2698A3A0B")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement;
         }
 

@@ -66,7 +66,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// Narrows the incoming reference to the fact interface by IID; if the native object does
         /// not implement that interface the cast fails here instead of at the first property call.
         /// </summary>
-        internal AdaptiveFact(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new System.Guid("4eed1dab-6aa5-5995-87d7-1d0a0cd4ffc8"));
+        internal AdaptiveFact(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new System.Guid("E4A4640C-0A28-580C-A08A-D47B546DCA24"));
         /// <summary>
         /// Equality is identity of the native interface pointer, not of the managed wrapper or of
         /// Title and Value. Two wrappers over the same native fact compare equal, and null on

@@ -35,7 +35,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// no other thread stored one first. A losing thread discards its own result and returns
         /// the stored one.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("44f906c2-e3e9-5112-9eec-d2609b0e30b1")), null) ?? ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement;
+        private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("613D5415-5306-5238-AFF5-3DB2698A3A0B")), null) ?? ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement;
         /// <summary>
         /// Every element member (ToJson, Id, Spacing and the rest) goes through this lazily created
         /// reference, so the first such call pays for the interface query.
@@ -78,7 +78,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// Narrows the incoming reference to the fact-set interface by IID, so a native object that
         /// is not a fact set fails here.
         /// </summary>
-        internal AdaptiveFactSet(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new System.Guid("c7468aa2-1d8d-5652-a911-555d40c863bd"));
+        internal AdaptiveFactSet(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new System.Guid("46DD1203-FD15-5F9D-BB75-8FC4EFEAD046"));
         /// <summary>
         /// Equality compares native pointers, so two wrappers over the same native fact set are
         /// equal even when created separately; the facts they hold are not compared. Null counts as

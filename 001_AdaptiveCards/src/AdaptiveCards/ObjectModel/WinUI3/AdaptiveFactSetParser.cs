@@ -28,7 +28,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // Several threads may race to build this reference. CompareExchange keeps the first
             // one stored, and the losers return the stored reference rather than their own, so all
             // callers share one instance.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("7AED12A1-D6D9-5A08-63C6-ED6A85C9096B")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("890D4236-3E32-5FBA-ADCE-AC75E2B7BC51")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser;
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // The given reference is narrowed to the class's default interface. If the native
             // object lacks that interface, the conversion fails here, at construction, and not on
             // the first call.
-            _inner = objRef.As(new global::System.Guid("F104024A-676E-51E1-9C8D-507D59C4BF90"));
+            _inner = objRef.As(new global::System.Guid("1DF433C9-93C4-5C9B-AE76-40FF2FEDF467"));
         }
 
         /// <summary>

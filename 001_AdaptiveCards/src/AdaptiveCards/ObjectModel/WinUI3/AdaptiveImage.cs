@@ -26,7 +26,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         {
             // The card-element interface is queried on first use. If several threads call at once,
             // CompareExchange keeps one stored reference and every caller returns that same one.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("D311A04A-E8FB-5B59-8F14-3F4483F36D0F")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("613D5415-5306-5238-AFF5-3DB2698A3A0B")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement;
         }
         /// <summary>
@@ -65,7 +65,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         {
             // The reference is narrowed to the image interface at construction, so an object
             // without that interface fails here.
-            _inner = objRef.As(new global::System.Guid("95B93612-5939-50F8-9F93-E33A233AA29F"));
+            _inner = objRef.As(new global::System.Guid("69D2D295-1F44-50D9-8615-C7A555DED6AE"));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         {
             // Several threads may race here; CompareExchange keeps only the first reference
             // stored, so every caller ends up using the same cached interface pointer.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("CAAC3C4E-3641-5167-8A5A-CAF35CDD54A9")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("890D4236-3E32-5FBA-ADCE-AC75E2B7BC51")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser;
         }
         /// <summary>

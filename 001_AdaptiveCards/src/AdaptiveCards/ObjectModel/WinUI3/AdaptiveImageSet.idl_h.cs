@@ -21,7 +21,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         {
             // Only the first reference stored wins a concurrent race, so callers share one
             // element-interface pointer.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("5BB9AE87-3684-5AE3-B167-07F83E006707")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("613D5415-5306-5238-AFF5-3DB2698A3A0B")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement;
         }
         /// <summary>

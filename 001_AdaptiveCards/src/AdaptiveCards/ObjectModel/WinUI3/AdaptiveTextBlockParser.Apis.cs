@@ -40,7 +40,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // Interlocked.CompareExchange stores the new reference only while the field is still
             // null, so racing callers may each query the interface but only the first one is kept;
             // re-reading the field below makes every caller return that same winner.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("E1111111-E111-1111-E111-111111111111")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("890D4236-3E32-5FBA-ADCE-AC75E2B7BC51")), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser;
         }
         private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveElementParser
@@ -87,7 +87,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// The incoming reference is converted to the class's default interface, and the result
         /// becomes the only stored native reference.
         /// </summary>
-        internal AdaptiveTextBlockParser(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("02345678-0234-0234-0234-023456789012"));
+        internal AdaptiveTextBlockParser(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("911E49C6-425D-5A1E-A8A1-B0C604628D49"));
 
         /// <summary>
         /// Equality is identity of the native interface pointer, not of the managed wrapper, so two

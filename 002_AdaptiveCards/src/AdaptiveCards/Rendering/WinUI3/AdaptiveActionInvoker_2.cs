@@ -97,7 +97,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// </summary>
         internal AdaptiveActionInvoker(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(new global::System.Guid("e3277825-4c7c-58a3-ab96-4d2b25a4bca0"));
+            _inner = objRef.As(new global::System.Guid("A3284DAD-F4CF-558D-A208-513AEF3A2456"));
         }
 
         /// <summary>

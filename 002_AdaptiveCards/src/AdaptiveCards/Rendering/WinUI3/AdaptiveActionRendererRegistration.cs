@@ -74,7 +74,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// </summary>
         internal AdaptiveActionRendererRegistration(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(new global::System.Guid("a1228b6a-0a74-5cfa-92db-9615878feb47"));
+            _inner = objRef.As(new global::System.Guid("AFF4C091-0018-570D-8DDD-F9F6BB6C25CD"));
         }
 
         /// <summary>

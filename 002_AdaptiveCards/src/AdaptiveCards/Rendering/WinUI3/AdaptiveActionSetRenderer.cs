@@ -60,7 +60,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer()
         {
-            Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("1a6b61c8-2409-5e87-8f4c-e9ded2f7eee8")), null);
+            Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("AD22E9FC-0287-5E06-BC2F-75BBB2D715C2")), null);
             return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer;
         }
         /// <summary>

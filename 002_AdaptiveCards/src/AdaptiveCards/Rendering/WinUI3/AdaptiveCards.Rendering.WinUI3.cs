@@ -186,7 +186,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             // Keeps only the interface reference for the given IID. All later calls and the
             // identity checks go through it.
-            _inner = objRef.As(new global::System.Guid("2EBDC75C-B27D-48AC-8FE3-D92425FB3FD8"));
+            _inner = objRef.As(new global::System.Guid("F279D44C-6FB9-5225-9875-F32E847C456D"));
         }
         public static bool operator ==(AdaptiveSeparatorConfig x, AdaptiveSeparatorConfig y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(AdaptiveSeparatorConfig x, AdaptiveSeparatorConfig y) => !(x == y);

@@ -52,7 +52,7 @@ namespace AdaptiveCards.Rendering.WinUI3
             // threads race, both query, but only the first result is kept, and both return that
             // same stored reference.
             global::System.Threading.Interlocked.CompareExchange(
-                ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(new Guid("60E9AC5A-F415-4DC8-B8DF-C04C858C259C")), null);
+                ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(new Guid("AD22E9FC-0287-5E06-BC2F-75BBB2D715C2")), null);
             return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer;
         }
 

@@ -47,7 +47,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             // Narrows the incoming reference to the class's default interface by its IID; if the
             // native object lacks that interface, As fails and no wrapper is built.
-            _inner = objRef.As(new global::System.Guid("9E5D4C7D-C52A-5C12-9107-25B30E0CA316"));
+            _inner = objRef.As(new global::System.Guid("D1FEE591-B4F4-5C3D-B74A-27D62985AC2B"));
         }
         /// <summary>
         /// Equality is native identity: two wrappers are equal when they share a native pointer,

@@ -59,7 +59,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             // Converts objRef to the default interface IID; this fails if the native object does
             // not implement it.
-            _inner = objRef.As(new global::System.Guid("FA8EE3CF-613E-5E3C-AAED-338AAA7D08B1"));
+            _inner = objRef.As(new global::System.Guid("5A1C908C-DFA3-5A50-9566-48984DCCE5EC"));
         }
         /// <summary>
         /// Equality follows native identity; a Title and Value config sharing one native object

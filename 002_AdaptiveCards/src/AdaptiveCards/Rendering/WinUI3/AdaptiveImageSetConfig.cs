@@ -33,7 +33,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// <summary>
         /// The cast to this interface fails if the native object does not implement it.
         /// </summary>
-        internal AdaptiveImageSetConfig(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid("81101f53-5236-55b1-9dd1-595766f286b8")); }
+        internal AdaptiveImageSetConfig(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid("8A9D6B73-DD80-50C2-ABB8-D0F82A13B249")); }
         /// <summary>
         /// Equality compares native pointers: two wrappers over one settings object are equal even
         /// though they are distinct managed objects.

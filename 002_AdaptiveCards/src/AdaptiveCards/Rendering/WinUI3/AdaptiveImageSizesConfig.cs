@@ -31,7 +31,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// <summary>
         /// The cast to the sizes-config interface fails if the native object does not implement it.
         /// </summary>
-        internal AdaptiveImageSizesConfig(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid("11f7696c-c299-559b-9ae4-80627ea31a53")); }
+        internal AdaptiveImageSizesConfig(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid("62FDF7A9-8959-53CD-AB99-CA7DA28D0650")); }
         /// <summary>
         /// Compares native pointers, so two wrappers over one sizes object are equal.
         /// </summary>

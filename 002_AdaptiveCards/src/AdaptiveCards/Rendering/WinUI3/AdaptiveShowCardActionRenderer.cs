@@ -23,7 +23,7 @@ namespace AdaptiveCards.Rendering.WinUI3
             // Queries the native object for the action renderer interface by its fixed IID.
             // CompareExchange keeps the first result if two threads race, and every caller returns
             // that stored reference.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("B1AFA2A6-1817-5564-BB5A-5BE1100907AC")), null); return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer;
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("41EACC63-A5B4-572D-8FFC-685FB3CC7F7A")), null); return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer;
         }
         private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer => ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer ?? Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer();
 

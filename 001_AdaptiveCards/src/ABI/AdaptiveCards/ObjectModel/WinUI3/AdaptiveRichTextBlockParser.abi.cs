@@ -11,7 +11,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
         /// The interface ID asked for when wrapping an instance for native code. A new Guid is
         /// built on every read, so the property holds no shared state.
         /// </summary>
-        private static global::System.Guid IID => new global::System.Guid("7d5d3fa0-db25-4614-b451-e20c1c71419c");
+        private static global::System.Guid IID => new global::System.Guid("750FDD9F-BEF9-50E4-8532-002A1ECA600D");
 
         /// <summary>
         /// Returns null for a null object, so a null reference reaches native code as a null

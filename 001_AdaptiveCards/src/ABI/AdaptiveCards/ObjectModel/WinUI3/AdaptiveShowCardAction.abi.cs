@@ -11,7 +11,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
         /// The interface ID requested when the action is wrapped for native code. It is rebuilt
         /// from the string on each access.
         /// </summary>
-        private static global::System.Guid IID => new global::System.Guid("5f442713-ad33-4889-94a5-d35d9b11fb31");
+        private static global::System.Guid IID => new global::System.Guid("09D98C50-E9B8-5DA4-8168-1AA95EAAD032");
 
         /// <summary>
         /// A null action maps to a null reference instead of an exception.

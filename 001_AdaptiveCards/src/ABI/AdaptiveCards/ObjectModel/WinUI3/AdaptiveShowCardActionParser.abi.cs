@@ -11,7 +11,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
         /// The interface ID used when the parser is wrapped for native code. A fresh Guid is
         /// created on each read.
         /// </summary>
-        private static global::System.Guid IID => new global::System.Guid("e81e95f0-adcc-4078-a85a-67c4fcd142dc");
+        private static global::System.Guid IID => new global::System.Guid("D4C238DD-B879-55D2-B04A-A0E1C2DE6522");
 
         /// <summary>
         /// Null in, null out, so a missing parser travels as a null pointer.

@@ -11,7 +11,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
         /// The interface ID asked for when the submit action is marshaled. It is rebuilt on every
         /// access.
         /// </summary>
-        private static global::System.Guid IID => new global::System.Guid("9ff8f880-8a38-4d73-b244-0c237f3de8bb");
+        private static global::System.Guid IID => new global::System.Guid("E9FA52E0-D037-54B7-B5E8-AA274C21327E");
 
         /// <summary>
         /// Returns null for a null action, so no native reference is created.

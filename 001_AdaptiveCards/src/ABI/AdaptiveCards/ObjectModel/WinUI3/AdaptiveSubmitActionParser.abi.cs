@@ -11,7 +11,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
         /// The interface ID requested when the parser is wrapped for native code. A new Guid is
         /// created per read.
         /// </summary>
-        private static global::System.Guid IID => new global::System.Guid("8b6191ab-f0fc-4b5d-b145-7e84db3e3eed");
+        private static global::System.Guid IID => new global::System.Guid("74CDFB54-53B6-563C-AF17-9D78698A4B35");
 
         /// <summary>
         /// A null parser gives a null reference rather than an error.

@@ -11,7 +11,7 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
         /// The interface ID used when a table is wrapped for native code. It is rebuilt each time
         /// it is read.
         /// </summary>
-        private static global::System.Guid IID => new global::System.Guid("a00e208e-9c68-4a81-afe3-f6dc96ad1bbd");
+        private static global::System.Guid IID => new global::System.Guid("7AEBB558-5012-5BF7-8F54-FF63BCB3A900");
 
         /// <summary>
         /// Null maps to null, so an absent table becomes a null pointer.

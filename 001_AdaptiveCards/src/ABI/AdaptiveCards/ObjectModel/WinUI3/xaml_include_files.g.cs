@@ -13,9 +13,9 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AdaptiveContainerParser
     {
-        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveContainerParser obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveContainerParser>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("E75A1A44-1BC6-441B-B995-31DC2D0B7E4F"), true);
+        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveContainerParser obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveContainerParser>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("876E1F8F-BC83-5757-9E61-85CCEEDBEC8E"), true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveContainerParser obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("E75A1A44-1BC6-441B-B995-31DC2D0B7E4F"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveContainerParser obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("876E1F8F-BC83-5757-9E61-85CCEEDBEC8E"), true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -43,9 +43,9 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AdaptiveDateInput
     {
-        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInput obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInput>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("58BBF9A3-D24D-4253-962A-84EC30CC8AD0"), true);
+        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInput obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInput>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("5A7E16C1-1866-5985-ACBD-2BBA9220625E"), true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInput obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("58BBF9A3-D24D-4253-962A-84EC30CC8AD0"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInput obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("5A7E16C1-1866-5985-ACBD-2BBA9220625E"), true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -73,9 +73,9 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AdaptiveDateInputParser
     {
-        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInputParser obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInputParser>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("B68A64C4-6E72-4535-AE08-EDC922370266"), true);
+        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInputParser obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInputParser>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("40FC160D-0A42-578B-AB59-568901B08DCF"), true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInputParser obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("B68A64C4-6E72-4535-AE08-EDC922370266"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveDateInputParser obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("40FC160D-0A42-578B-AB59-568901B08DCF"), true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -103,9 +103,9 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AdaptiveElementParserRegistration
     {
-        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveElementParserRegistration obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveElementParserRegistration>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("BAA88105-B59B-4CF5-98C2-4A3767C1F3F2"), true);
+        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveElementParserRegistration obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveElementParserRegistration>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("F4C6AD0A-F047-5E9F-8FCF-5AE9C5D02B17"), true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveElementParserRegistration obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("BAA88105-B59B-4CF5-98C2-4A3767C1F3F2"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveElementParserRegistration obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("F4C6AD0A-F047-5E9F-8FCF-5AE9C5D02B17"), true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -133,9 +133,9 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AdaptiveError
     {
-        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveError obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveError>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("A213F513-5E87-4F1D-B184-896153F09300"), true);
+        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveError obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveError>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("14987A16-F74A-5782-AE83-66F63366B6DE"), true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveError obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("A213F513-5E87-4F1D-B184-896153F09300"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveError obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("14987A16-F74A-5782-AE83-66F63366B6DE"), true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
@@ -163,9 +163,9 @@ namespace ABI.AdaptiveCards.ObjectModel.WinUI3
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AdaptiveExecuteAction
     {
-        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("289063DC-B1B8-43B1-B7E5-119367828D11"), true);
+        public static IObjectReference CreateMarshaler(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction obj) => obj is null ? null : MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid("98E275D8-805A-5038-BA4A-3A896AEE55CD"), true);
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("289063DC-B1B8-43B1-B7E5-119367828D11"), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("98E275D8-805A-5038-BA4A-3A896AEE55CD"), true);
 
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
