@@ -25,6 +25,7 @@ namespace Native
         private static object Start()
         {
             ObjectModel.Register();
+            Renderer.Register();
             return new object();
         }
 

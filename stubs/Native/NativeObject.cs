@@ -155,6 +155,13 @@ namespace Native
                     Values[name] = list;
                     return list;
                 }
+                if (type.IsClass && type.Namespace == "AdaptiveCards.Rendering.WinUI3" && (type.Name.EndsWith("Config", StringComparison.Ordinal) || type.Name.EndsWith("Definition", StringComparison.Ordinal)))
+                {
+                    // A host config's nested configs exist from the start, with their values unset.
+                    var config = Component.Create(type.FullName).NewReference();
+                    Values[name] = config;
+                    return config;
+                }
                 return type == typeof(string) ? string.Empty : type.IsValueType && Nullable.GetUnderlyingType(type) is null ? Activator.CreateInstance(type) : null;
             }
         }
@@ -192,6 +199,10 @@ namespace Native
         /// <summary>The function of a slot: converts the ABI arguments, invokes, writes the results.</summary>
         private static IntPtr Export(Slot slot)
         {
+            if (slot.Accessor is "add" or "remove")
+            {
+                return ExportEvent(slot);
+            }
             ParameterInfo[] ps = slot.Method.GetParameters();
             var types = new List<Type> { typeof(IntPtr) };
             types.AddRange(ps.Select(p => p.IsOut ? typeof(IntPtr) : Abi.AbiTypeOf(p.ParameterType)));
@@ -230,6 +241,67 @@ namespace Native
                     return ExceptionHelpers.GetHRForException(ex);
                 }
             });
+        }
+
+        /// <summary>An event's add (handler in, token out) and remove (token in).</summary>
+        private static IntPtr ExportEvent(Slot slot)
+        {
+            Type[] types = slot.Accessor == "add" ? new[] { typeof(IntPtr), typeof(IntPtr), typeof(IntPtr) } : new[] { typeof(IntPtr), typeof(long) };
+            return Thunks.Export(types, abi =>
+            {
+                try
+                {
+                    NativeObject self = FromThis((IntPtr)abi[0]);
+                    if (slot.Accessor == "add")
+                    {
+                        *(long*)(IntPtr)abi[2] = self.AddHandler(slot.Name, ObjectReference<IUnknownVftbl>.FromAbi((IntPtr)abi[1]));
+                    }
+                    else
+                    {
+                        self.RemoveHandler(slot.Name, (long)abi[1]);
+                    }
+                    return 0;
+                }
+                catch (Exception ex)
+                {
+                    ExceptionHelpers.SetErrorInfo(ex);
+                    return ExceptionHelpers.GetHRForException(ex);
+                }
+            });
+        }
+
+        private static long _nextToken;
+
+        private List<(long token, IObjectReference handler)> Handlers(string evt)
+        {
+            lock (Values)
+            {
+                if (!Values.TryGetValue("event:" + evt, out object list))
+                {
+                    Values["event:" + evt] = list = new List<(long, IObjectReference)>();
+                }
+                return (List<(long, IObjectReference)>)list;
+            }
+        }
+
+        private long AddHandler(string evt, IObjectReference handler)
+        {
+            long token = Interlocked.Increment(ref _nextToken);
+            Handlers(evt).Add((token, handler));
+            return token;
+        }
+
+        private void RemoveHandler(string evt, long token) => Handlers(evt).RemoveAll(h => h.token == token);
+
+        /// <summary>Calls each handler of the event (Invoke, slot 3) with this object as the sender.</summary>
+        public void Raise(string evt, IObjectReference args)
+        {
+            using IObjectReference sender = NewReference();
+            foreach (var (_, handler) in Handlers(evt).ToList())
+            {
+                IntPtr function = (*(IntPtr**)handler.ThisPtr)[3];
+                ExceptionHelpers.ThrowExceptionForHR(Thunks.Call(function, new[] { typeof(IntPtr), typeof(IntPtr), typeof(IntPtr) }, new object[] { handler.ThisPtr, sender.ThisPtr, args.ThisPtr }));
+            }
         }
 
         private static NativeObject FromThis(IntPtr thisPtr) => (NativeObject)GCHandle.FromIntPtr(((IntPtr*)thisPtr)[1]).Target;

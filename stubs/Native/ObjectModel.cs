@@ -76,13 +76,13 @@ namespace Native
         }
 
         /// <summary>The JSON "type" of an element or action class (the inverse of ClassOf).</summary>
-        private static string TypeString(NativeObject self)
+        internal static string TypeString(NativeObject self) =>
+            self.Values.TryGetValue("ElementTypeString", out object stored) || self.Values.TryGetValue("ActionTypeString", out stored)
+                ? (string)stored : TypeStringOf(self.ClassName);
+
+        internal static string TypeStringOf(string className)
         {
-            if (self.Values.TryGetValue("ElementTypeString", out object stored) || self.Values.TryGetValue("ActionTypeString", out stored))
-            {
-                return (string)stored;
-            }
-            string name = self.ClassName[(Ns.Length + "Adaptive".Length)..];
+            string name = className[(Ns.Length + "Adaptive".Length)..];
             foreach (string kind in new[] { "Input", "Action" })
             {
                 if (name.EndsWith(kind, StringComparison.Ordinal) && name != "ChoiceInput")
@@ -123,17 +123,17 @@ namespace Native
 
         // ---------- parsing ----------
 
-        private sealed class Context
+        internal sealed class Context
         {
             public IObjectReference ElementParsers;
             public IObjectReference ActionParsers;
             public NativeVector Warnings;
             public IObjectReference WarningsRef;
 
-            public void Warn(string code, string message) => Warnings.Items.Add(Message("AdaptiveWarning", code, message));
+            public void Warn(string code, string message) => Warnings?.Items.Add(Message("AdaptiveWarning", code, message));
         }
 
-        private static IObjectReference Message(string cls, string code, string message)
+        internal static IObjectReference Message(string cls, string code, string message)
         {
             NativeObject o = Component.Create(Ns + cls);
             Type codes = T(cls == "AdaptiveError" ? "ErrorStatusCode" : "WarningStatusCode");
@@ -142,7 +142,7 @@ namespace Native
             return o.NewReference();
         }
 
-        private static IObjectReference Parse(string json, object elementParsers, object actionParsers)
+        internal static IObjectReference Parse(string json, object elementParsers, object actionParsers)
         {
             NativeObject result = Component.Create(Ns + "AdaptiveCardParseResult");
             var errors = NativeObject.From((IObjectReference)result.Get("Errors", typeof(IList<>).MakeGenericType(T("AdaptiveError")))) as NativeVector;
@@ -180,7 +180,7 @@ namespace Native
             return result.NewReference();
         }
 
-        private static IObjectReference ParseObject(string cls, JsonObject json, Context context)
+        internal static IObjectReference ParseObject(string cls, JsonObject json, Context context)
         {
             NativeObject o = Component.Create(cls);
             var additional = new JsonObject();
@@ -248,6 +248,17 @@ namespace Native
             if (type == typeof(Windows.Data.Json.JsonValue))
             {
                 return new Windows.Data.Json.JsonValue(node.DeepClone());
+            }
+            if (type == typeof(Windows.UI.Color))
+            {
+                // "#RRGGBB" or "#AARRGGBB"
+                string hex = node is JsonValue cv && cv.TryGetValue(out string c) ? c.TrimStart('#') : null;
+                if (hex is null || (hex.Length != 6 && hex.Length != 8) || !uint.TryParse(hex, System.Globalization.NumberStyles.HexNumber, null, out uint argb))
+                {
+                    return null;
+                }
+                argb |= hex.Length == 6 ? 0xFF000000 : 0;
+                return Windows.UI.Color.FromArgb((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb);
             }
             if (type == typeof(Uri))
             {

@@ -1,4 +1,5 @@
-// Stand-in for the Windows library Windows.Foundation: the ABI of TypedEventHandler. A delegate
+// Stand-in for the Windows library Windows.Foundation: the ABI of TypedEventHandler and of
+// IAsyncOperation (get_Status in slot 6, GetResults in slot 7, by declaration order). A delegate
 // crosses as an IUnknown-based object whose slot 3 is Invoke(sender, args); a managed handler goes
 // native as a CCW of a generic wrapper (its id depends on the type arguments) whose vtable
 // function stays non-generic, and a native handler comes back as a managed delegate calling slot 3.
@@ -93,6 +94,70 @@ namespace ABI.Windows.Foundation
             try
             {
                 ComWrappersSupport.FindObject<IManagedDelegate>(thisPtr).Invoke(sender, args);
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelpers.SetErrorInfo(ex);
+                return ExceptionHelpers.GetHRForException(ex);
+            }
+            return 0;
+        }
+    }
+
+    /// <summary>
+    /// The vtable of a managed IAsyncOperation going native. Its functions are not generic: they
+    /// find the operation's interface on the managed object and call it.
+    /// </summary>
+    public static unsafe class IAsyncOperation<TResult>
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr = AsyncOperationVftbl.AbiToProjectionVftablePtr;
+    }
+
+    internal static unsafe class AsyncOperationVftbl
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr = Create();
+
+        private static IntPtr Create()
+        {
+            IntPtr vftbl = ComWrappersSupport.AllocateVtableMemory(typeof(AsyncOperationVftbl), sizeof(IntPtr) * 8);
+            *(WinRT.IInspectable.Vftbl*)vftbl = WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((IntPtr*)vftbl)[6] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_get_Status_0;
+            ((IntPtr*)vftbl)[7] = (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_GetResults_1;
+            return vftbl;
+        }
+
+        private static (object operation, Type iface) Find(IntPtr thisPtr)
+        {
+            object operation = ComWrappersSupport.FindObject<object>(thisPtr);
+            Type iface = Array.Find(operation.GetType().GetInterfaces(), i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(global::Windows.Foundation.IAsyncOperation<>));
+            return (operation, iface);
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Status_0(IntPtr thisPtr, int* status)
+        {
+            *status = 0;
+            try
+            {
+                var (operation, iface) = Find(thisPtr);
+                *status = (int)iface.GetProperty("Status").GetValue(operation);
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelpers.SetErrorInfo(ex);
+                return ExceptionHelpers.GetHRForException(ex);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_GetResults_1(IntPtr thisPtr, IntPtr* result)
+        {
+            *result = IntPtr.Zero;
+            try
+            {
+                var (operation, iface) = Find(thisPtr);
+                *result = MarshalInspectable<object>.FromManaged(iface.GetMethod("GetResults").Invoke(operation, null));
             }
             catch (Exception ex)
             {

@@ -18,6 +18,7 @@ namespace Windows.Foundation
     }
 
     /// <summary>An asynchronous operation that gives a result.</summary>
+    [WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Windows.Foundation.IAsyncOperation<>))]
     public interface IAsyncOperation<TResult>
     {
         AsyncStatus Status { get; }

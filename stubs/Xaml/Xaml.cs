@@ -49,6 +49,13 @@ namespace Microsoft.UI.Xaml
         public FrameworkElement() { }
 
         protected FrameworkElement(WinRT.DerivedComposed composed) : base(composed) { }
+
+        /// <summary>The element's name: an input's id, an action's id.</summary>
+        public string Name { get; set; }
+
+        public double Width { get; set; } = double.NaN;
+
+        public double Height { get; set; } = double.NaN;
     }
 
     public class ResourceDictionary : Dictionary<object, object>
@@ -72,6 +79,8 @@ namespace Microsoft.UI.Xaml.Controls
         public ContentControl() { }
 
         protected ContentControl(WinRT.DerivedComposed composed) : base(composed) { }
+
+        public object Content { get; set; }
     }
 
     public class Panel : FrameworkElement
@@ -79,6 +88,36 @@ namespace Microsoft.UI.Xaml.Controls
         public Panel() { }
 
         protected Panel(WinRT.DerivedComposed composed) : base(composed) { }
+
+        public IList<UIElement> Children { get; } = new List<UIElement>();
+    }
+
+    /// <summary>Children one after another.</summary>
+    public class StackPanel : Panel
+    {
+    }
+
+    /// <summary>Shows text: a text block's, a fact's, a rich text block's runs.</summary>
+    public class TextBlock : FrameworkElement
+    {
+        public string Text { get; set; }
+    }
+
+    /// <summary>Takes text in: an input's value, named by the input's id.</summary>
+    public class TextBox : Control
+    {
+        public string Text { get; set; }
+    }
+
+    /// <summary>An action's button: its content is the action's title.</summary>
+    public class Button : ContentControl
+    {
+    }
+
+    /// <summary>Shows an image: its source is the url, or the stream a resource resolver gave.</summary>
+    public class Image : FrameworkElement
+    {
+        public object Source { get; set; }
     }
 
     public class ColumnDefinition
