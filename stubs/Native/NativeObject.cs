@@ -155,7 +155,7 @@ namespace Native
                     Values[name] = list;
                     return list;
                 }
-                if (type.IsClass && type.Namespace == "AdaptiveCards.Rendering.WinUI3" && (type.Name.EndsWith("Config", StringComparison.Ordinal) || type.Name.EndsWith("Definition", StringComparison.Ordinal)))
+                if (IsConfig(ClassName) && type.IsClass && IsConfig(type.FullName))
                 {
                     // A host config's nested configs exist from the start, with their values unset.
                     var config = Component.Create(type.FullName).NewReference();
@@ -165,6 +165,9 @@ namespace Native
                 return type == typeof(string) ? string.Empty : type.IsValueType && Nullable.GetUnderlyingType(type) is null ? Activator.CreateInstance(type) : null;
             }
         }
+
+        private static bool IsConfig(string className) => className.StartsWith("AdaptiveCards.Rendering.WinUI3.", StringComparison.Ordinal) &&
+            (className.EndsWith("Config", StringComparison.Ordinal) || className.EndsWith("Definition", StringComparison.Ordinal));
 
         public void Put(string name, object value)
         {

@@ -19,7 +19,9 @@ namespace WinRT
             var attr = type.GetCustomAttribute<WindowsRuntimeHelperTypeAttribute>(false);
             if (attr is not null)
             {
-                return attr.HelperType;
+                // A generic type's helper is named open; it takes the type's own arguments.
+                return attr.HelperType.IsGenericTypeDefinition && type.IsConstructedGenericType
+                    ? attr.HelperType.MakeGenericType(type.GetGenericArguments()) : attr.HelperType;
             }
             if (type.IsGenericType && !type.IsGenericTypeDefinition)
             {

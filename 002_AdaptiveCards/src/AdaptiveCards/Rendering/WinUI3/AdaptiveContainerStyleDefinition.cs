@@ -68,7 +68,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             // Fails unless the native object supports the interface identified by these GUID
             // bytes.
-            _inner = objRef.As(new global::System.Guid(new byte[] { 32, 97, 228, 27, 57, 233, 1, 94, 159, 62, 239, 168, 93, 130, 94, 9 }));
+            _inner = objRef.As(new global::System.Guid(new byte[] { 36, 199, 220, 18, 219, 93, 26, 86, 151, 190, 133, 154, 68, 106, 186, 8 }));
         }
 
         /// <summary>

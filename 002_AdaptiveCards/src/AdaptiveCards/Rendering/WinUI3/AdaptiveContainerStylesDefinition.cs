@@ -68,7 +68,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             // Construction fails if the native object lacks the interface given by these GUID
             // bytes.
-            _inner = objRef.As(new global::System.Guid(new byte[] { 44, 43, 158, 25, 35, 89, 184, 86, 154, 52, 170, 129, 179, 210, 117, 212 }));
+            _inner = objRef.As(new global::System.Guid(new byte[] { 21, 223, 255, 119, 52, 14, 145, 89, 164, 241, 99, 95, 156, 233, 19, 60 }));
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace AdaptiveCards.Rendering.WinUI3
     {
     }
     [global::WinRT.WindowsRuntimeType("AdaptiveCards.Rendering.WinUI3")]
-    [global::System.Runtime.InteropServices.Guid("49AFC156-B7C4-5D7E-AB60-D4D824B86AFF")]
+    [global::System.Runtime.InteropServices.Guid("17A037DD-CD5A-5486-BB3E-40AF4D4DE386")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.AdaptiveCards.Rendering.WinUI3.IAdaptiveContainerRenderer))]
     internal interface IAdaptiveContainerRenderer
     {
