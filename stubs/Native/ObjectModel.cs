@@ -379,7 +379,7 @@ namespace Native
         private static JsonObject ToJson(NativeObject o)
         {
             var json = new JsonObject();
-            bool typed = o.InterfaceTypes.Any(i => i == T("IAdaptiveCardElement") || i == T("IAdaptiveActionElement")) || o.ClassName == Ns + "AdaptiveCard";
+            bool typed = o.InterfaceTypes.Any(i => i == T("IAdaptiveCardElement") || i == T("IAdaptiveActionElement") || i == T("IAdaptiveInline")) || o.ClassName == Ns + "AdaptiveCard";
             if (typed)
             {
                 json["type"] = o.ClassName == Ns + "AdaptiveCard" ? "AdaptiveCard" : TypeString(o);
