@@ -18,7 +18,6 @@ namespace WinRT
     public static class InterfaceIIDs
     {
         public static readonly Guid IInspectable_IID = new Guid("AF86E2E0-B12D-4C6A-9C5A-D7AA65101E90");
-        public static readonly Guid IUnknown_IID = IUnknownVftbl.IID;
     }
 
     /// <summary>A projected object of no known class: casts reach its interfaces dynamically.</summary>
@@ -143,9 +142,6 @@ namespace WinRT
         /// <summary>A new reference of its own to the given pointer.</summary>
         public static IObjectReference GetObjectReferenceForInterface(IntPtr externalComObject) =>
             ObjectReference<IUnknownVftbl>.FromAbi(externalComObject);
-
-        public static IObjectReference GetObjectReferenceForInterface(IntPtr externalComObject, Guid iid) =>
-            ObjectReference<IUnknownVftbl>.FromAbi(externalComObject, iid);
 
         /// <summary>Records <paramref name="obj"/> as the wrapper of the native object behind thisPtr.</summary>
         public static void RegisterObjectForInterface(object obj, IntPtr thisPtr)

@@ -38,8 +38,6 @@ namespace WinRT
 
         public static IntPtr GetAbi(MarshalString m) => m?._handle ?? IntPtr.Zero;
 
-        public static IntPtr GetAbi(object box) => GetAbi(box as MarshalString);
-
         public static void DisposeMarshaler(MarshalString m) => m?.Dispose();
 
         public static unsafe void DisposeAbi(IntPtr handle)

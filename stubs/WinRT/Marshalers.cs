@@ -20,9 +20,6 @@ namespace WinRT
             return ObjectReference<V>.Attach(ref ptr, iid);
         }
 
-        public static IObjectReference CreateMarshaler(T o, bool noClassDef = true) =>
-            CreateMarshaler<IUnknownVftbl>(o, InterfaceIIDs.IInspectable_IID, noClassDef);
-
         public static ObjectReferenceValue CreateMarshaler2(T o, Guid iid, bool noClassDef = true)
         {
             if (o is null)

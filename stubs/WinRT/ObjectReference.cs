@@ -68,13 +68,6 @@ namespace WinRT
             return hr;
         }
 
-        public int TryAs<T>(Guid iid, out ObjectReference<T> objRef)
-        {
-            int hr = TryAs(iid, out IntPtr ppv);
-            objRef = hr >= 0 ? ObjectReference<T>.Attach(ref ppv, iid) : null;
-            return hr;
-        }
-
         /// <summary>The pointer with one more count, which the caller owns.</summary>
         public IntPtr GetRef()
         {

@@ -20,20 +20,6 @@ namespace Windows.Data.Json
         public static JsonObject Parse(string input) =>
             JsonNode.Parse(input) is System.Text.Json.Nodes.JsonObject node ? new JsonObject(node) : throw new ArgumentException("The JSON text is not an object.", nameof(input));
 
-        public static bool TryParse(string input, out JsonObject result)
-        {
-            try
-            {
-                result = Parse(input);
-                return true;
-            }
-            catch (Exception ex) when (ex is JsonException or ArgumentException)
-            {
-                result = null;
-                return false;
-            }
-        }
-
         public string Stringify() => Node.ToJsonString();
 
         public override string ToString() => Stringify();
@@ -46,8 +32,6 @@ namespace Windows.Data.Json
 
         /// <summary>The System.Text.Json node this stands for (null for the JSON null).</summary>
         public JsonNode Node { get; }
-
-        public static JsonValue Parse(string input) => new JsonValue(JsonNode.Parse(input));
 
         public string Stringify() => Node?.ToJsonString() ?? "null";
 
