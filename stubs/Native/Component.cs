@@ -97,7 +97,8 @@ namespace Native
 
         /// <summary>
         /// Makes an object of the class from a factory method's arguments: each argument goes to the
-        /// property whose name it ends with (statusCode to StatusCode, requirementversion to Version).
+        /// property whose name it ends with (statusCode to StatusCode, requirementversion to Version),
+        /// else to the one property of its type (uri to Url).
         /// </summary>
         public static NativeObject CreateFrom(string className, ParameterInfo[] parameters, object[] args)
         {
@@ -105,7 +106,8 @@ namespace Native
             var properties = o.InterfaceTypes.SelectMany(i => i.GetProperties()).ToList();
             for (int i = 0; i < parameters.Length; i++)
             {
-                PropertyInfo p = properties.FirstOrDefault(p => parameters[i].Name.EndsWith(p.Name, StringComparison.OrdinalIgnoreCase));
+                PropertyInfo p = properties.FirstOrDefault(p => parameters[i].Name.EndsWith(p.Name, StringComparison.OrdinalIgnoreCase))
+                    ?? (properties.Count(p => p.PropertyType == parameters[i].ParameterType) == 1 ? properties.First(p => p.PropertyType == parameters[i].ParameterType) : null);
                 o.Put(p?.Name ?? parameters[i].Name, args[i]);
             }
             return o;
