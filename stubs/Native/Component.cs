@@ -32,6 +32,17 @@ namespace Native
         /// <summary>Makes a class's behaviour for a member (a method's name, or get_X for a property).</summary>
         public static void Register(string cls, string member, Behaviour behaviour) => Behaviours[(cls, member)] = behaviour;
 
+        /// <summary>A registration's Set, Get and Remove, which keep their entries by key.</summary>
+        public static void RegisterKeyed(string cls)
+        {
+            Register(cls, "Set", (self, a) => { Entries(self)[(string)a[0]] = a[1]; return null; });
+            Register(cls, "Get", (self, a) => Entries(self).TryGetValue((string)a[0], out object entry) ? entry : null);
+            Register(cls, "Remove", (self, a) => Entries(self).Remove((string)a[0]));
+        }
+
+        public static Dictionary<string, object> Entries(NativeObject registration) =>
+            registration.GetOrAdd("entries", () => new Dictionary<string, object>());
+
         public static Behaviour Behaviour(NativeObject self, Slot slot)
         {
             _ = Started;
@@ -103,7 +114,7 @@ namespace Native
         public static NativeObject CreateFrom(string className, ParameterInfo[] parameters, object[] args)
         {
             NativeObject o = Create(className);
-            var properties = o.InterfaceTypes.SelectMany(i => i.GetProperties()).ToList();
+            var properties = o.Properties;
             for (int i = 0; i < parameters.Length; i++)
             {
                 PropertyInfo p = properties.FirstOrDefault(p => parameters[i].Name.EndsWith(p.Name, StringComparison.OrdinalIgnoreCase))

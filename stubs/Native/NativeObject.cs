@@ -52,6 +52,11 @@ namespace Native
 
         public IEnumerable<Type> InterfaceTypes => _interfaces.Values;
 
+        private List<PropertyInfo> _properties;
+
+        /// <summary>The properties of the object's interfaces.</summary>
+        public IReadOnlyList<PropertyInfo> Properties => _properties ??= InterfaceTypes.SelectMany(i => i.GetProperties()).ToList();
+
         /// <summary>An owned reference to the object, on its identity interface.</summary>
         public IObjectReference NewReference()
         {
@@ -73,6 +78,17 @@ namespace Native
             NativeObject o = From(identity);
             MarshalInspectable<object>.DisposeAbi(identity);
             return o;
+        }
+
+        /// <summary>Whether two references are to one object (the same IUnknown).</summary>
+        public static bool SameIdentity(IObjectReference a, IObjectReference b)
+        {
+            if (a is null || b is null)
+            {
+                return false;
+            }
+            using IObjectReference x = a.As(IUnknownVftbl.IID), y = b.As(IUnknownVftbl.IID);
+            return x.ThisPtr == y.ThisPtr;
         }
 
         /// <summary>An owned pointer to the interface, or zero.</summary>
@@ -165,6 +181,23 @@ namespace Native
                 return type == typeof(string) ? string.Empty : type.IsValueType && Nullable.GetUnderlyingType(type) is null ? Activator.CreateInstance(type) : null;
             }
         }
+
+        /// <summary>What the object keeps under a key that no property has, made on first use.</summary>
+        public T GetOrAdd<T>(string key, Func<T> create)
+        {
+            lock (Values)
+            {
+                if (!Values.TryGetValue(key, out object value))
+                {
+                    Values[key] = value = create();
+                }
+                return (T)value;
+            }
+        }
+
+        /// <summary>A list property's native list.</summary>
+        public NativeVector List(string name, Type element) =>
+            (NativeVector)From((IObjectReference)Get(name, typeof(IList<>).MakeGenericType(element)));
 
         private static bool IsConfig(string className) => className.StartsWith("AdaptiveCards.Rendering.WinUI3.", StringComparison.Ordinal) &&
             (className.EndsWith("Config", StringComparison.Ordinal) || className.EndsWith("Definition", StringComparison.Ordinal));
@@ -275,17 +308,8 @@ namespace Native
 
         private static long _nextToken;
 
-        private List<(long token, IObjectReference handler)> Handlers(string evt)
-        {
-            lock (Values)
-            {
-                if (!Values.TryGetValue("event:" + evt, out object list))
-                {
-                    Values["event:" + evt] = list = new List<(long, IObjectReference)>();
-                }
-                return (List<(long, IObjectReference)>)list;
-            }
-        }
+        private List<(long token, IObjectReference handler)> Handlers(string evt) =>
+            GetOrAdd("event:" + evt, () => new List<(long token, IObjectReference handler)>());
 
         private long AddHandler(string evt, IObjectReference handler)
         {
@@ -407,20 +431,8 @@ namespace Native
         private static int Index(object index, int max) =>
             (uint)index <= (uint)max && max >= 0 ? (int)(uint)index : throw new ArgumentOutOfRangeException(nameof(index)) { HResult = ExceptionHelpers.E_BOUNDS };
 
-        private static bool Same(object a, object b)
-        {
-            if (a is IObjectReference x && b is IObjectReference y)
-            {
-                return From(x) is { } nx ? nx == From(y) : Identity(x) == Identity(y);
-            }
-            return Equals(a, b);
-        }
-
-        private static IntPtr Identity(IObjectReference r)
-        {
-            using IObjectReference id = r.As(IUnknownVftbl.IID);
-            return id.ThisPtr;
-        }
+        private static bool Same(object a, object b) =>
+            a is IObjectReference x && b is IObjectReference y ? SameIdentity(x, y) : Equals(a, b);
     }
 
     /// <summary>The IVector slots (6-13) of a list of objects; IVectorView is the first three.</summary>

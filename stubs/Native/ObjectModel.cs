@@ -46,24 +46,8 @@ namespace Native
             Component.Register("*", "get_ActionType", (self, _) => TypeEnum(self, "ActionType"));
             Component.Register("*", "get_ElementTypeString", (self, _) => TypeString(self));
             Component.Register("*", "get_ActionTypeString", (self, _) => TypeString(self));
-            foreach (string registration in new[] { "AdaptiveElementParserRegistration", "AdaptiveActionParserRegistration" })
-            {
-                Component.Register(Ns + registration, "Set", (self, a) => { Parsers(self)[(string)a[0]] = (IObjectReference)a[1]; return null; });
-                Component.Register(Ns + registration, "Get", (self, a) => Parsers(self).TryGetValue((string)a[0], out IObjectReference p) ? p : null);
-                Component.Register(Ns + registration, "Remove", (self, a) => Parsers(self).Remove((string)a[0]));
-            }
-        }
-
-        private static Dictionary<string, IObjectReference> Parsers(NativeObject registration)
-        {
-            lock (registration.Values)
-            {
-                if (!registration.Values.TryGetValue("parsers", out object parsers))
-                {
-                    registration.Values["parsers"] = parsers = new Dictionary<string, IObjectReference>();
-                }
-                return (Dictionary<string, IObjectReference>)parsers;
-            }
+            Component.RegisterKeyed(Ns + "AdaptiveElementParserRegistration");
+            Component.RegisterKeyed(Ns + "AdaptiveActionParserRegistration");
         }
 
         // ---------- names ----------
@@ -116,7 +100,7 @@ namespace Native
 
         private static PropertyInfo PropertyOf(NativeObject o, string jsonName)
         {
-            var properties = o.InterfaceTypes.SelectMany(i => i.GetProperties()).ToList();
+            var properties = o.Properties;
             return properties.FirstOrDefault(p => string.Equals(p.Name, jsonName, StringComparison.OrdinalIgnoreCase))
                 ?? properties.FirstOrDefault(p => Aliases.TryGetValue(p.Name, out string alias) && alias == jsonName);
         }
@@ -128,7 +112,6 @@ namespace Native
             public IObjectReference ElementParsers;
             public IObjectReference ActionParsers;
             public NativeVector Warnings;
-            public IObjectReference WarningsRef;
 
             public void Warn(string code, string message) => Warnings?.Items.Add(Message("AdaptiveWarning", code, message));
         }
@@ -145,14 +128,13 @@ namespace Native
         internal static IObjectReference Parse(string json, object elementParsers, object actionParsers)
         {
             NativeObject result = Component.Create(Ns + "AdaptiveCardParseResult");
-            var errors = NativeObject.From((IObjectReference)result.Get("Errors", typeof(IList<>).MakeGenericType(T("AdaptiveError")))) as NativeVector;
-            var warningsRef = (IObjectReference)result.Get("Warnings", typeof(IList<>).MakeGenericType(T("AdaptiveWarning")));
+            NativeVector errors = result.List("Errors", T("AdaptiveError"));
+            NativeVector warnings = result.List("Warnings", T("AdaptiveWarning"));
             var context = new Context
             {
                 ElementParsers = elementParsers as IObjectReference ?? Component.Create(Ns + "AdaptiveElementParserRegistration").NewReference(),
                 ActionParsers = actionParsers as IObjectReference ?? Component.Create(Ns + "AdaptiveActionParserRegistration").NewReference(),
-                Warnings = (NativeVector)NativeObject.From(warningsRef),
-                WarningsRef = warningsRef,
+                Warnings = warnings,
             };
             JsonNode node;
             try
@@ -357,10 +339,11 @@ namespace Native
             string type = (json["type"] as JsonValue)?.TryGetValue(out string t) == true ? t : string.Empty;
             bool action = kind == "IAdaptiveActionElement";
             IObjectReference registration = action ? context.ActionParsers : context.ElementParsers;
-            if (NativeObject.From(registration) is { } reg && Parsers(reg).TryGetValue(type, out IObjectReference parser) && parser is not null)
+            if (NativeObject.From(registration) is { } reg && Component.Entries(reg).TryGetValue(type, out object entry) && entry is IObjectReference parser)
             {
                 MethodInfo fromJson = T(action ? "IAdaptiveActionParser" : "IAdaptiveElementParser").GetMethod("FromJson");
-                return (IObjectReference)NativeCall.Invoke(parser, fromJson, new Windows.Data.Json.JsonObject((JsonObject)json.DeepClone()), context.ElementParsers, context.ActionParsers, context.WarningsRef);
+                using IObjectReference warnings = context.Warnings.NewReference();
+                return (IObjectReference)NativeCall.Invoke(parser, fromJson, new Windows.Data.Json.JsonObject((JsonObject)json.DeepClone()), context.ElementParsers, context.ActionParsers, warnings);
             }
             string cls = ClassOf(type);
             Type known = type.Length == 0 ? null : AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(cls, false)).FirstOrDefault(x => x is not null);
@@ -384,7 +367,7 @@ namespace Native
             {
                 json["type"] = o.ClassName == Ns + "AdaptiveCard" ? "AdaptiveCard" : TypeString(o);
             }
-            foreach (PropertyInfo property in o.InterfaceTypes.SelectMany(i => i.GetProperties()))
+            foreach (PropertyInfo property in o.Properties)
             {
                 if (Computed.Contains(property.Name) || !o.Values.TryGetValue(property.Name, out object value))
                 {

@@ -35,15 +35,12 @@ namespace Native
 
             foreach (string registration in new[] { "AdaptiveElementRendererRegistration", "AdaptiveActionRendererRegistration", "AdaptiveCardResourceResolvers", "AdaptiveFeatureRegistration" })
             {
-                Component.Register(Ns + registration, "Set", (self, a) => { Entries(self)[(string)a[0]] = a[1]; return null; });
-                Component.Register(Ns + registration, "Get", (self, a) => Entries(self).TryGetValue((string)a[0], out object entry) ? entry : null);
-                Component.Register(Ns + registration, "Remove", (self, a) => Entries(self).Remove((string)a[0]));
+                Component.RegisterKeyed(Ns + registration);
             }
-
-            Component.Register(Ns + "AdaptiveCardRenderer", "get_ElementRenderers", (self, _) => Once(self, "ElementRenderers", () => BuiltIns(element: true)));
-            Component.Register(Ns + "AdaptiveCardRenderer", "get_ActionRenderers", (self, _) => Once(self, "ActionRenderers", () => BuiltIns(element: false)));
-            Component.Register(Ns + "AdaptiveCardRenderer", "get_FeatureRegistration", (self, _) => Once(self, "FeatureRegistration", () => Component.Create(Ns + "AdaptiveFeatureRegistration").NewReference()));
-            Component.Register(Ns + "AdaptiveCardRenderer", "get_ResourceResolvers", (self, _) => Once(self, "ResourceResolvers", () => Component.Create(Ns + "AdaptiveCardResourceResolvers").NewReference()));
+            foreach (string registration in Registrations.Keys)
+            {
+                Component.Register(Ns + "AdaptiveCardRenderer", "get_" + registration, (self, _) => Registration(self, registration));
+            }
             Component.Register(Ns + "AdaptiveCardRenderer", "SetFixedDimensions", (self, a) => { self.Put("FixedWidth", a[0]); self.Put("FixedHeight", a[1]); return null; });
             Component.Register(Ns + "AdaptiveCardRenderer", "ResetFixedDimensions", (self, _) => { self.Values.Remove("FixedWidth"); self.Values.Remove("FixedHeight"); return null; });
             Component.Register(Ns + "AdaptiveCardRenderer", "RenderAdaptiveCard", (self, a) => Render(self, (IObjectReference)a[0], null));
@@ -55,7 +52,7 @@ namespace Native
             Component.Register(Ns + "AdaptiveRenderContext", "AddError", (self, a) => Add(self, "Errors", "AdaptiveError", a));
             Component.Register(Ns + "AdaptiveRenderContext", "AddWarning", (self, a) => Add(self, "Warnings", "AdaptiveWarning", a));
             Component.Register(Ns + "AdaptiveRenderContext", "AddInputValue", (self, a) => { InputValues(self).Add((IObjectReference)a[0]); return null; });
-            Component.Register(Ns + "AdaptiveRenderContext", "GetInputValue", (self, a) => InputValues(self).FirstOrDefault(v => SameObject(InputElement(v), (IObjectReference)a[0])));
+            Component.Register(Ns + "AdaptiveRenderContext", "GetInputValue", (self, a) => InputValues(self).FirstOrDefault(v => NativeObject.SameIdentity(InputElement(v), (IObjectReference)a[0])));
             Component.Register(Ns + "AdaptiveRenderContext", "LinkSubmitActionToCard", (self, a) => { self.Put("LinkedSubmitAction", a[0]); return null; });
             Component.Register(Ns + "AdaptiveRenderContext", "LinkCardToParent", (self, a) => { self.Put("LinkedCard", a[0]); return null; });
 
@@ -80,29 +77,16 @@ namespace Native
             Component.Register(Ns + "InputValue", "SetFocus", (self, _) => { self.Put("Focused", true); return null; });
         }
 
-        private static Dictionary<string, object> Entries(NativeObject registration)
+        /// <summary>A renderer's registrations, made on first use unless a caller put one.</summary>
+        private static readonly Dictionary<string, Func<IObjectReference>> Registrations = new()
         {
-            lock (registration.Values)
-            {
-                if (!registration.Values.TryGetValue("entries", out object entries))
-                {
-                    registration.Values["entries"] = entries = new Dictionary<string, object>();
-                }
-                return (Dictionary<string, object>)entries;
-            }
-        }
+            ["ElementRenderers"] = () => BuiltIns(element: true),
+            ["ActionRenderers"] = () => BuiltIns(element: false),
+            ["FeatureRegistration"] = () => Component.Create(Ns + "AdaptiveFeatureRegistration").NewReference(),
+            ["ResourceResolvers"] = () => Component.Create(Ns + "AdaptiveCardResourceResolvers").NewReference(),
+        };
 
-        private static object Once(NativeObject self, string name, Func<IObjectReference> create)
-        {
-            lock (self.Values)
-            {
-                if (!self.Values.TryGetValue(name, out object value))
-                {
-                    self.Values[name] = value = create();
-                }
-                return value;
-            }
-        }
+        private static IObjectReference Registration(NativeObject renderer, string name) => renderer.GetOrAdd(name, Registrations[name]);
 
         private static IObjectReference Managed(object o)
         {
@@ -112,22 +96,12 @@ namespace Native
 
         private static T ManagedOf<T>(IObjectReference r) where T : class => r is null ? null : MarshalInspectable<object>.FromAbi(r.ThisPtr) as T;
 
-        private static bool SameObject(IObjectReference a, IObjectReference b)
-        {
-            if (a is null || b is null)
-            {
-                return false;
-            }
-            using IObjectReference x = a.As(IUnknownVftbl.IID), y = b.As(IUnknownVftbl.IID);
-            return x.ThisPtr == y.ThisPtr;
-        }
-
         // ---------- host config ----------
 
         private static IObjectReference HostConfig(string json)
         {
             NativeObject result = Component.Create(Ns + "AdaptiveHostConfigParseResult");
-            var errors = (NativeVector)NativeObject.From((IObjectReference)result.Get("Errors", typeof(IList<>).MakeGenericType(Component.Type(Om + "AdaptiveError"))));
+            NativeVector errors = result.List("Errors", Component.Type(Om + "AdaptiveError"));
             try
             {
                 if (JsonNode.Parse(json ?? string.Empty) is JsonObject config)
@@ -163,7 +137,7 @@ namespace Native
                 Type modelType = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(model, false)).FirstOrDefault(t => t is not null);
                 if (modelType is not null && kind.IsAssignableFrom(modelType))
                 {
-                    Entries(registration)[ObjectModel.TypeStringOf(model)] = Component.Create(renderer.FullName).NewReference();
+                    Component.Entries(registration)[ObjectModel.TypeStringOf(model)] = Component.Create(renderer.FullName).NewReference();
                 }
             }
             return registration.NewReference();
@@ -179,14 +153,13 @@ namespace Native
         {
             NativeObject rendered = Component.Create(Ns + "RenderedAdaptiveCard");
             IObjectReference renderedRef = rendered.NewReference();
-            Type errorList = typeof(IList<>).MakeGenericType(Component.Type(Om + "AdaptiveError"));
-            Type warningList = typeof(IList<>).MakeGenericType(Component.Type(Om + "AdaptiveWarning"));
-            var errors = (NativeVector)NativeObject.From((IObjectReference)rendered.Get("Errors", errorList));
-            var warnings = (NativeVector)NativeObject.From((IObjectReference)rendered.Get("Warnings", warningList));
             if (parsed is not null)
             {
-                errors.Items.AddRange(((NativeVector)NativeObject.From((IObjectReference)parsed.Get("Errors", errorList))).Items.Cast<IObjectReference>().Select(e => e.As(e.IID)));
-                warnings.Items.AddRange(((NativeVector)NativeObject.From((IObjectReference)parsed.Get("Warnings", warningList))).Items.Cast<IObjectReference>().Select(w => w.As(w.IID)));
+                foreach (var (list, cls) in new[] { ("Errors", "AdaptiveError"), ("Warnings", "AdaptiveWarning") })
+                {
+                    Type element = Component.Type(Om + cls);
+                    rendered.List(list, element).Items.AddRange(parsed.List(list, element).Items.Cast<IObjectReference>().Select(m => m.As(m.IID)));
+                }
             }
             if (card is null)
             {
@@ -202,9 +175,9 @@ namespace Native
             context.Put("rendered", renderedRef);
             context.Put("HostConfig", hostConfig.As(hostConfig.IID));
             context.Put("UserInputs", inputs.As(inputs.IID));
-            foreach (string registration in new[] { "ElementRenderers", "ActionRenderers", "FeatureRegistration", "ResourceResolvers" })
+            foreach (string registration in Registrations.Keys)
             {
-                var entry = (IObjectReference)Component.Behaviour(renderer, Slots.Of(R("IAdaptiveCardRenderer")).First(s => s.Name == registration))(renderer, null);
+                IObjectReference entry = Registration(renderer, registration);
                 context.Put(registration, entry.As(entry.IID));
             }
             if (renderer.Values.TryGetValue("OverrideStyles", out object styles) && styles is IObjectReference s)
@@ -263,7 +236,7 @@ namespace Native
             IObjectReference renderer = null;
             if (unmet is null && NativeObject.From((IObjectReference)context.Values[action ? "ActionRenderers" : "ElementRenderers"]) is { } registration)
             {
-                renderer = Entries(registration).TryGetValue(type, out object r) ? r as IObjectReference : null;
+                renderer = Component.Entries(registration).TryGetValue(type, out object r) ? r as IObjectReference : null;
             }
             if (renderer is null)
             {
@@ -283,7 +256,7 @@ namespace Native
             {
                 return null;
             }
-            var features = NativeObject.From((IObjectReference)context.Values["FeatureRegistration"]) is { } registration ? Entries(registration) : new Dictionary<string, object>();
+            var features = NativeObject.From((IObjectReference)context.Values["FeatureRegistration"]) is { } registration ? Component.Entries(registration) : new Dictionary<string, object>();
             foreach (NativeObject requirement in requirements.Items.Select(r => NativeObject.From((IObjectReference)r)).Where(r => r is not null))
             {
                 string name = (string)requirement.Get("Name", typeof(string));
@@ -311,7 +284,7 @@ namespace Native
                     ui = new TextBlock { Text = Text("Text"), Name = Text("Id") };
                     break;
                 case "RichTextBlock":
-                    var runs = NativeObject.From(e.Get("Inlines", typeof(IList<>).MakeGenericType(Component.Type(Om + "IAdaptiveInline"))) as IObjectReference) as NativeVector;
+                    NativeVector runs = e.List("Inlines", Component.Type(Om + "IAdaptiveInline"));
                     ui = new TextBlock { Text = string.Concat(runs.Items.Select(r => NativeObject.From((IObjectReference)r)?.Get("Text", typeof(string)))), Name = Text("Id") };
                     break;
                 case "Image":
@@ -333,7 +306,7 @@ namespace Native
                     break;
                 case "FactSet":
                     var facts = new StackPanel { Name = Text("Id") };
-                    foreach (NativeObject fact in ((NativeVector)NativeObject.From((IObjectReference)e.Get("Facts", typeof(IList<>).MakeGenericType(Component.Type(Om + "AdaptiveFact"))))).Items.Select(f => NativeObject.From((IObjectReference)f)))
+                    foreach (NativeObject fact in e.List("Facts", Component.Type(Om + "AdaptiveFact")).Items.Select(f => NativeObject.From((IObjectReference)f)))
                     {
                         facts.Children.Add(new TextBlock { Text = $"{fact.Get("Title", typeof(string))}: {fact.Get("Value", typeof(string))}" });
                     }
@@ -365,7 +338,7 @@ namespace Native
         {
             if (string.IsNullOrEmpty(url) || !Uri.TryCreate(url, UriKind.Absolute, out Uri uri) ||
                 NativeObject.From((IObjectReference)context.Values["ResourceResolvers"]) is not { } resolvers ||
-                !Entries(resolvers).TryGetValue(uri.Scheme, out object r) || r is not IObjectReference resolver)
+                !Component.Entries(resolvers).TryGetValue(uri.Scheme, out object r) || r is not IObjectReference resolver)
             {
                 return url;
             }
@@ -383,22 +356,14 @@ namespace Native
         private static object Add(NativeObject context, string list, string cls, object[] a)
         {
             NativeObject rendered = NativeObject.From((IObjectReference)context.Values["rendered"]);
-            Type listType = typeof(IList<>).MakeGenericType(Component.Type(Om + cls));
-            ((NativeVector)NativeObject.From((IObjectReference)rendered.Get(list, listType))).Items.Add(ObjectModel.Message(cls, a[0].ToString(), (string)a[1]));
+            rendered.List(list, Component.Type(Om + cls)).Items.Add(ObjectModel.Message(cls, a[0].ToString(), (string)a[1]));
             return null;
         }
 
         private static List<IObjectReference> InputValues(NativeObject contextOrInputs)
         {
             NativeObject inputs = contextOrInputs.ClassName == Ns + "AdaptiveInputs" ? contextOrInputs : NativeObject.From((IObjectReference)contextOrInputs.Values["UserInputs"]);
-            lock (inputs.Values)
-            {
-                if (!inputs.Values.TryGetValue("values", out object values))
-                {
-                    inputs.Values["values"] = values = new List<IObjectReference>();
-                }
-                return (List<IObjectReference>)values;
-            }
+            return inputs.GetOrAdd("values", () => new List<IObjectReference>());
         }
 
         private static IObjectReference InputElement(IObjectReference value) =>

@@ -298,27 +298,12 @@ namespace WinRT
             internal static ComInterfaceEntry[] GetEntries(Type type, object obj = null) => Entries.GetOrAdd(type, static (t, o) =>
             {
                 var entries = new List<ComInterfaceEntry>();
-                foreach (Type iface in t.GetInterfaces())
+                foreach (Type projected in t.GetInterfaces().Append(t))
                 {
-                    Type helper = iface.GetHelperType();
-                    FieldInfo field = helper?.GetField("AbiToProjectionVftablePtr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
-                    if (field is null)
-                    {
-                        continue;
-                    }
-                    RuntimeHelpers.RunClassConstructor(helper.TypeHandle);
-                    IntPtr vtable = (IntPtr)field.GetValue(null);
+                    IntPtr vtable = HelperVtable(projected);
                     if (vtable != IntPtr.Zero)
                     {
-                        entries.Add(new ComInterfaceEntry { IID = GuidGenerator.GetIID(iface), Vtable = vtable });
-                    }
-                }
-                if (t.GetHelperType() is { } own && own.GetField("AbiToProjectionVftablePtr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) is { } ownField)
-                {
-                    RuntimeHelpers.RunClassConstructor(own.TypeHandle);
-                    if ((IntPtr)ownField.GetValue(null) is var vt && vt != IntPtr.Zero)
-                    {
-                        entries.Add(new ComInterfaceEntry { IID = GuidGenerator.GetIID(t), Vtable = vt });
+                        entries.Add(new ComInterfaceEntry { IID = GuidGenerator.GetIID(projected), Vtable = vtable });
                     }
                 }
                 if (o is ICustomInterfaceEntries custom)
@@ -328,6 +313,19 @@ namespace WinRT
                 entries.Add(new ComInterfaceEntry { IID = InterfaceIIDs.IInspectable_IID, Vtable = IInspectable.Vftbl.AbiToProjectionVftablePtr });
                 return entries.ToArray();
             }, obj);
+
+            /// <summary>The vtable a type's helper publishes in AbiToProjectionVftablePtr, or zero.</summary>
+            private static IntPtr HelperVtable(Type projected)
+            {
+                Type helper = projected.GetHelperType();
+                FieldInfo field = helper?.GetField("AbiToProjectionVftablePtr", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
+                if (field is null)
+                {
+                    return IntPtr.Zero;
+                }
+                RuntimeHelpers.RunClassConstructor(helper.TypeHandle);
+                return (IntPtr)field.GetValue(null);
+            }
 
             protected override ComInterfaceEntry* ComputeVtables(object obj, CreateComInterfaceFlags flags, out int count)
             {
