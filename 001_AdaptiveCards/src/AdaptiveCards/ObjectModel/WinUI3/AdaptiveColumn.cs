@@ -45,9 +45,9 @@ namespace AdaptiveCards.ObjectModel.WinUI3
 
         internal AdaptiveColumn(global::WinRT.IObjectReference objRef)
         {
-            // Holds the object through its IUnknown view; the column, container-base and element
+            // Holds the object through its column interface; the container-base and element
             // interfaces are each obtained from this reference when first needed.
-            _inner = objRef.As(global::WinRT.Interop.IUnknownVftbl.IID);
+            _inner = objRef.As(global::ABI.AdaptiveCards.ObjectModel.WinUI3.IAdaptiveColumnMethods.IID);
         }
         
         // Equality checks whether the native ptrs are the same rather than asking the native object.
