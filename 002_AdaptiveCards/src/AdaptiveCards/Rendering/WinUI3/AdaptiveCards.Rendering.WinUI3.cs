@@ -29,7 +29,7 @@ namespace AdaptiveCards.Rendering.WinUI3
             // Lazily queries the native object for the element-renderer interface. When two
             // threads race, both may query, but only the first result is stored, and both return
             // that stored reference.
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("268DC713-9736-4DFC-A032-599CE4FB5793")), null);
+            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid("AD22E9FC-0287-5E06-BC2F-75BBB2D715C2")), null);
             return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer;
         }
         private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer => ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer ?? Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer();
