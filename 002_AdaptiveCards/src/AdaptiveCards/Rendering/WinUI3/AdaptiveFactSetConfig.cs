@@ -106,11 +106,11 @@ namespace AdaptiveCards.Rendering.WinUI3
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = (nint)0;
-            // IInspectable is refused here so the runtime answers it through its own path rather
+            // IInspectable is left unhandled here so the runtime answers it through its own path rather
             // than the native object's.
             if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // A non-negative HRESULT from TryAs means the native object supports the interface and
             // ppv holds its pointer.
@@ -118,7 +118,7 @@ namespace AdaptiveCards.Rendering.WinUI3
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
