@@ -102,19 +102,19 @@ namespace AdaptiveCards.Rendering.WinUI3
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = (nint)0;
-            // IInspectable requests fail here and fall back to the runtime's default handling
+            // IInspectable requests are not handled here and fall back to the runtime's default handling
             // instead of being forwarded natively.
             if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // Any interface the native object exposes is handed back with ppv set; a failing
-            // HRESULT leaves the request as Failed.
+            // HRESULT leaves the request as NotHandled.
             if (((global::WinRT.IWinRTObject) this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
