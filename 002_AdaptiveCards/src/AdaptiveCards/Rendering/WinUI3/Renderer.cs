@@ -215,13 +215,13 @@ namespace AdaptiveCards.Rendering.WinUI3
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             // ppv must be assigned on every path because it is an out parameter; zero is what the
-            // Failed result reports.
+            // NotHandled result reports.
             ppv = IntPtr.Zero;
             // IInspectable is always refused here so the runtime answers it for the managed object
             // itself. Any other IID is passed to the native object: a negative HRESULT from TryAs
-            // gives Failed with ppv left at zero, and success gives Handled with ppv holding the
+            // gives NotHandled with ppv left at zero, and success gives Handled with ppv holding the
             // native pointer.
-            return (this.IsOverridableInterface(iid) || InterfaceIIDs.IInspectable_IID == iid) ? CustomQueryInterfaceResult.Failed : ((this as global::WinRT.IWinRTObject).NativeObject.TryAs(iid, out ppv) < 0) ? CustomQueryInterfaceResult.Failed : CustomQueryInterfaceResult.Handled;
+            return (this.IsOverridableInterface(iid) || InterfaceIIDs.IInspectable_IID == iid) ? CustomQueryInterfaceResult.NotHandled : ((this as global::WinRT.IWinRTObject).NativeObject.TryAs(iid, out ppv) < 0) ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
         }
         /// <summary>
         /// Returns whether the interface is overridable.
@@ -365,12 +365,12 @@ namespace AdaptiveCards.Rendering.WinUI3
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             // ppv must be assigned on every path because it is an out parameter; zero is what the
-            // Failed result reports.
+            // NotHandled result reports.
             ppv = IntPtr.Zero;
             // IInspectable is always refused here so the runtime answers it for the managed object
             // itself. Any other IID is passed to the native object: a negative HRESULT gives
-            // Failed with ppv at zero, and success gives Handled.
-            return (this.IsOverridableInterface(iid) || InterfaceIIDs.IInspectable_IID == iid) ? CustomQueryInterfaceResult.Failed : ((this as global::WinRT.IWinRTObject).NativeObject.TryAs(iid, out ppv) < 0) ? CustomQueryInterfaceResult.Failed : CustomQueryInterfaceResult.Handled;
+            // NotHandled with ppv at zero, and success gives Handled.
+            return (this.IsOverridableInterface(iid) || InterfaceIIDs.IInspectable_IID == iid) ? CustomQueryInterfaceResult.NotHandled : ((this as global::WinRT.IWinRTObject).NativeObject.TryAs(iid, out ppv) < 0) ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
         }
         /// <summary>
         /// Returns whether the interface is overridable.
@@ -530,12 +530,12 @@ namespace AdaptiveCards.Rendering.WinUI3
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             // ppv must be assigned on every path because it is an out parameter; zero is what the
-            // Failed result reports.
+            // NotHandled result reports.
             ppv = IntPtr.Zero;
             // IInspectable is always refused here so the runtime answers it for the managed object
             // itself. Any other IID is passed to the native object, including the element-renderer
             // interface this class also exposes.
-            return (this.IsOverridableInterface(iid) || InterfaceIIDs.IInspectable_IID == iid) ? CustomQueryInterfaceResult.Failed : ((this as global::WinRT.IWinRTObject).NativeObject.TryAs(iid, out ppv) < 0) ? CustomQueryInterfaceResult.Failed : CustomQueryInterfaceResult.Handled;
+            return (this.IsOverridableInterface(iid) || InterfaceIIDs.IInspectable_IID == iid) ? CustomQueryInterfaceResult.NotHandled : ((this as global::WinRT.IWinRTObject).NativeObject.TryAs(iid, out ppv) < 0) ? CustomQueryInterfaceResult.NotHandled : CustomQueryInterfaceResult.Handled;
         }
         /// <summary>
         /// Returns whether the interface is overridable.
