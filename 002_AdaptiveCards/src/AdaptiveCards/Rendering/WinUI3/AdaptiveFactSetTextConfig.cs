@@ -170,19 +170,19 @@ namespace AdaptiveCards.Rendering.WinUI3
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = (nint)0;
-            // IInspectable is never forwarded; returning Failed leaves it to the runtime's own
+            // IInspectable is never forwarded; returning NotHandled leaves it to the runtime's own
             // handling.
             if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
-                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // A non-negative HRESULT from TryAs means the native object exposes the interface and
-            // ppv holds its pointer; otherwise the request stays Failed.
+            // ppv holds its pointer; otherwise the request stays NotHandled.
             if (((global::WinRT.IWinRTObject) this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
-            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Failed;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
