@@ -17,7 +17,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // dropped. Returning the field rather than the fresh value keeps every caller on that
             // single shared reference.
             System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainer, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(
-                Guid.Parse(@".")), null);
+                global::ABI.AdaptiveCards.ObjectModel.WinUI3.IAdaptiveContainerMethods.IID), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainer;
         }
         /// <summary>
@@ -31,7 +31,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // Uses the same compare-and-swap publication as the container reference, so at most
             // one reference is ever stored even under concurrent first access.
             System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainerBase, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(
-                Guid.Parse(@".")), null);
+                global::ABI.AdaptiveCards.ObjectModel.WinUI3.IAdaptiveContainerBaseMethods.IID), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainerBase;
         }
         private WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainerBase => ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainerBase ?? Make___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveContainerBase();
@@ -41,7 +41,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             // Uses the same compare-and-swap publication. Every card-element member below routes
             // through this one cached reference.
             System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement, ((WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(
-                Guid.Parse(@".")), null);
+                global::ABI.AdaptiveCards.ObjectModel.WinUI3.IAdaptiveCardElementMethods.IID), null);
             return ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement;
         }
         private WinRT.IObjectReference _objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement => ___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement ?? Make___objRef_global__AdaptiveCards_ObjectModel_WinUI3_IAdaptiveCardElement();
@@ -76,7 +76,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         {
             // The wrapper keeps only the queried interface reference as its identity. Everything
             // else, including ThisPtr, equality and the hash, derives from it.
-            _inner = objRef.As(Guid.Parse(@"."));
+            _inner = objRef.As(PIID);
         }
 
         /// <summary>
