@@ -50,6 +50,9 @@ namespace AdaptiveCards.Tests
             card.Body.Add(text);
             card.Actions.Add(new AdaptiveOpenUrlAction { Title = "Open", Url = new System.Uri("https://example.com/") });
             text.Requirements.Add(new AdaptiveRequirement("feature", "1.0"));
+            var page = new AdaptiveCarouselPage();
+            page.Items.Add(new AdaptiveTextBlock { Text = "Paged" });
+            card.Body.Add(page);
 
             Assert.Same(text, card.Body[0]);
             var json = System.Text.Json.Nodes.JsonNode.Parse(card.ToJson().Stringify());
@@ -59,6 +62,7 @@ namespace AdaptiveCards.Tests
             Assert.Equal("Built", (string)json["body"][0]["text"]);
             Assert.Equal("bolder", (string)json["body"][0]["weight"]);
             Assert.Equal("1.0", (string)json["body"][0]["requires"]["feature"]);
+            Assert.Equal("Paged", (string)json["body"][1]["items"][0]["text"]);
             Assert.Equal("https://example.com/", (string)json["actions"][0]["url"]);
             Assert.Equal("Open", (string)json["actions"][0]["title"]);
         }

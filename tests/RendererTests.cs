@@ -90,6 +90,15 @@ namespace AdaptiveCards.Tests
 
             renderer.ElementRenderers.Remove("TextBlock");
             Assert.Equal(WarningStatusCode.NoRendererForType, renderer.RenderAdaptiveCardFromJsonString(Card).Warnings.Single().StatusCode);
+
+            renderer.ElementRenderers.Set("RichTextBlock", new PassingOnRenderer(new AdaptiveRichTextBlockRenderer()));
+            renderer.ElementRenderers.Set("Image", new PassingOnRenderer(new AdaptiveImageRenderer()));
+            renderer.ElementRenderers.Set("ImageSet", new PassingOnRenderer(new AdaptiveImageSetRenderer()));
+            RenderedAdaptiveCard passed = renderer.RenderAdaptiveCardFromJsonString(@"{ ""type"": ""AdaptiveCard"", ""body"": [
+                { ""type"": ""RichTextBlock"", ""inlines"": [ ""rich"" ] }, { ""type"": ""Image"", ""url"": ""https://example.com/a.png"" },
+                { ""type"": ""ImageSet"", ""images"": [ { ""type"": ""Image"", ""url"": ""https://example.com/b.png"" } ] } ] }");
+            Assert.Empty(passed.Errors);
+            Assert.Equal(3, Children(passed).Count);
         }
 
         [Fact]
@@ -182,6 +191,15 @@ namespace AdaptiveCards.Tests
                 text.Text = text.Text.ToUpperInvariant();
                 return text;
             }
+        }
+
+        private sealed class PassingOnRenderer : IAdaptiveElementRenderer
+        {
+            private readonly IAdaptiveElementRenderer _builtIn;
+
+            public PassingOnRenderer(IAdaptiveElementRenderer builtIn) => _builtIn = builtIn;
+
+            public UIElement Render(IAdaptiveCardElement element, AdaptiveRenderContext context, AdaptiveRenderArgs renderArgs) => _builtIn.Render(element, context, renderArgs);
         }
 
         private sealed class CapturingActionRenderer : IAdaptiveActionRenderer
