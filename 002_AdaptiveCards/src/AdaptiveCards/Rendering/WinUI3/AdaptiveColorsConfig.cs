@@ -47,7 +47,7 @@ namespace AdaptiveCards.Rendering.WinUI3
                 // Narrows the incoming reference to this class's default interface; if the native
                 // object does not expose it, construction fails here rather than on first property
                 // access.
-                _inner = objRef.As(new global::System.Guid(cc.tr()));
+                _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveColorsConfig()));
         }
         
         /// <summary>

@@ -26,7 +26,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             // The element-renderer interface is obtained lazily on first Render; if two threads
             // race, only the first reference stored is kept and returned to both.
-            global::System.Threading.Interlocked.CompareExchange(ref ____objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(new global::System.Guid(cc.vx())), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ____objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(new global::System.Guid(InterfaceIdBytes.IAdaptiveElementRenderer())), null);
             return ____objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer;
         }
         
@@ -60,7 +60,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
                 // Narrows the incoming reference to the column-renderer interface; fails here if
                 // the native object lacks it.
-                _inner = objRef.As(new global::System.Guid(cc.ts()));
+                _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveColumnRenderer()));
         }
         
         /// <summary>

@@ -26,7 +26,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             // The element-renderer reference is created on first use and published once; a thread
             // that loses the race uses the winner's reference.
-            global::System.Threading.Interlocked.CompareExchange(ref ____objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(new global::System.Guid(cc.vx())), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ____objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<WinRT.Interop.IUnknownVftbl>(new global::System.Guid(InterfaceIdBytes.IAdaptiveElementRenderer())), null);
             return ____objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer;
         }
         
@@ -60,7 +60,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
                 // Narrows the incoming reference to the column-set-renderer interface, failing at
                 // construction if it is absent.
-                _inner = objRef.As(new global::System.Guid(cc.tt()));
+                _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveColumnSetRenderer()));
         }
         
         /// <summary>

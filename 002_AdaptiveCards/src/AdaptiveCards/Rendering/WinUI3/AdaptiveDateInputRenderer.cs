@@ -36,7 +36,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             // Two threads may both query the interface, but only the first result is stored and
             // both threads return that stored value.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(cc.vx())), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(InterfaceIdBytes.IAdaptiveElementRenderer())), null);
             return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer;
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Converts the incoming reference to the class's default interface. The conversion fails
         /// if the native object does not expose it.
         /// </summary>
-        internal AdaptiveDateInputRenderer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.tx()));
+        internal AdaptiveDateInputRenderer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveDateInputRenderer()));
         /// <summary>
         /// Identity is native pointer equality. Two nulls compare equal, and a null never equals a
         /// live wrapper.

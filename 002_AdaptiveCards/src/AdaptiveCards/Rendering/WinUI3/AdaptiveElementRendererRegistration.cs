@@ -32,7 +32,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// <summary>
         /// The wrapper holds only the default interface, and Set, Get and Remove all use it.
         /// </summary>
-        internal AdaptiveElementRendererRegistration(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.ty()));
+        internal AdaptiveElementRendererRegistration(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveElementRendererRegistration()));
         /// <summary>
         /// Two wrappers are equal when they hold the same native pointer, even if they are
         /// different managed objects. Null equals only null.

@@ -44,7 +44,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Casts the given reference to the config's default interface. The cast fails if the
         /// native object lacks it.
         /// </summary>
-        internal AdaptiveErrorMessageConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.tz()));
+        internal AdaptiveErrorMessageConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveErrorMessageConfig()));
         /// <summary>
         /// Equality means the same native pointer. Two wrappers around one config compare equal and
         /// hash the same.

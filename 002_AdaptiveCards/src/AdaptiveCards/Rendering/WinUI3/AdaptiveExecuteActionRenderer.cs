@@ -33,7 +33,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// </summary>
         private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer()
         {
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(cc.vy())), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(InterfaceIdBytes.IAdaptiveActionRenderer())), null);
             return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer;
         }
         /// <summary>
@@ -63,7 +63,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Converts to the default interface. The action renderer interface is obtained separately,
         /// on demand.
         /// </summary>
-        internal AdaptiveExecuteActionRenderer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.ua()));
+        internal AdaptiveExecuteActionRenderer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveExecuteActionRenderer()));
         /// <summary>
         /// Equality compares native pointers, with null treated as a zero pointer. Two nulls are
         /// equal and null differs from any live wrapper.

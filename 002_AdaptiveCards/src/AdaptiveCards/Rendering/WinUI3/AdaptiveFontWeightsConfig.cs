@@ -48,7 +48,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Narrows the incoming reference to this class's default interface; every property call
         /// below goes through that narrowed reference.
         /// </summary>
-        internal AdaptiveFontWeightsConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.ui()));
+        internal AdaptiveFontWeightsConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveFontWeightsConfig()));
         /// <summary>
         /// Identity is the native interface pointer, not the managed wrapper: two wrappers over the
         /// same native object compare equal, and null compares as a zero pointer, so null == null

@@ -42,7 +42,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Narrows the given reference to the default interface that the colour properties call
         /// through.
         /// </summary>
-        internal AdaptiveHighlightColorConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.uj()));
+        internal AdaptiveHighlightColorConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveHighlightColorConfig()));
         /// <summary>
         /// Equality compares native pointers, so separate wrappers over one native object are
         /// equal; a null operand counts as a zero pointer.

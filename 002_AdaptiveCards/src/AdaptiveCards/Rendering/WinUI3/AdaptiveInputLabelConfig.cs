@@ -55,7 +55,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         public static global::AdaptiveCards.Rendering.WinUI3.AdaptiveInputLabelConfig? FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveInputLabelConfig>.FromAbi(thisPtr);
         /// <summary>Initializes a new instance of the <see cref="AdaptiveInputLabelConfig" /> class.</summary>
         /// <param name="objRef">The object reference.</param>
-        internal AdaptiveInputLabelConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.ur()));
+        internal AdaptiveInputLabelConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveInputLabelConfig()));
         /// <summary>Returns a value indicating whether two instances are equal.</summary>
         /// <param name="x">The first instance to compare.</param>
         /// <param name="y">The second instance to compare.</param>

@@ -37,7 +37,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Interlocked.CompareExchange stores only the first reference built. A thread that loses
         /// the race drops its own and returns the stored one, so all callers share one instance.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(cc.vy())), null); return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer; }
+        private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(InterfaceIdBytes.IAdaptiveActionRenderer())), null); return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer; }
         private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer => ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer ?? Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveActionRenderer();
 
         private IAdaptiveSubmitActionRenderer _default => null;
@@ -58,7 +58,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// A zero pointer yields null rather than a wrapper around nothing.
         /// </summary>
         public static AdaptiveSubmitActionRenderer FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveSubmitActionRenderer>.FromAbi(thisPtr);
-        internal AdaptiveSubmitActionRenderer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.vi()));
+        internal AdaptiveSubmitActionRenderer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveSubmitActionRenderer()));
 
         /// <summary>
         /// Wrappers over the same native object compare equal. Two nulls give 0 == 0 and are equal;

@@ -48,7 +48,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// A zero pointer gives null.
         /// </summary>
         public static AdaptiveTableConfig FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveTableConfig>.FromAbi(thisPtr);
-        internal AdaptiveTableConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.vj()));
+        internal AdaptiveTableConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveTableConfig()));
 
         /// <summary>
         /// Equal exactly when both sides wrap the same native pointer; two nulls are equal.

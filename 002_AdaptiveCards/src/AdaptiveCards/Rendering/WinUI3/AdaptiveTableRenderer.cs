@@ -37,7 +37,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// Built lazily. If several threads race, CompareExchange keeps the first reference and
         /// every caller returns that one.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(cc.vx())), null); return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer; }
+        private global::WinRT.IObjectReference Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer() { global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new global::System.Guid(InterfaceIdBytes.IAdaptiveElementRenderer())), null); return ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer; }
         private global::WinRT.IObjectReference _objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer => ___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer ?? Make___objRef_global__AdaptiveCards_Rendering_WinUI3_IAdaptiveElementRenderer();
 
         private IAdaptiveTableRenderer _default => null;
@@ -58,7 +58,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// A zero pointer maps to null.
         /// </summary>
         public static AdaptiveTableRenderer FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveTableRenderer>.FromAbi(thisPtr);
-        internal AdaptiveTableRenderer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.vk()));
+        internal AdaptiveTableRenderer(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveTableRenderer()));
 
         /// <summary>
         /// Wrappers are equal when they wrap one native object. Two nulls are equal, and null never

@@ -49,7 +49,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         /// A zero pointer returns null.
         /// </summary>
         public static AdaptiveTextBlockConfig FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveTextBlockConfig>.FromAbi(thisPtr);
-        internal AdaptiveTextBlockConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(cc.vl()));
+        internal AdaptiveTextBlockConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIdBytes.IAdaptiveTextBlockConfig()));
 
         /// <summary>
         /// Equal only when both wrap the same native object; two nulls compare equal.

@@ -5,7 +5,7 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
     /// <summary>
     /// ABI-side marshaling helpers for the projected AdaptiveContainerStylesDefinition class; the
     /// other structs in this namespace repeat the same pattern for their own types. Each call
-    /// selects its interface by the IID built from the global::cc accessor, so the projected class
+    /// selects its interface by the IID built from the global::InterfaceIdBytes accessor, so the projected class
     /// and this helper must agree on that value.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -16,13 +16,13 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
         /// reference and pass it to GetAbi, which maps it to a zero pointer. The marshaler holds
         /// its own native reference and has to be released through DisposeMarshaler.
         /// </summary>
-        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveContainerStylesDefinition obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveContainerStylesDefinition>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::cc.tw()), true) : null;
+        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveContainerStylesDefinition obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveContainerStylesDefinition>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveContainerStylesDefinition()), true) : null;
         /// <summary>
         /// Unlike CreateMarshaler, there is no null check here; null handling is left to
         /// MarshalInspectable, and FromManaged and CreateMarshalerArray both route through this
         /// overload.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveContainerStylesDefinition obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::cc.tw()), true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveContainerStylesDefinition obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveContainerStylesDefinition()), true);
         /// <summary>
         /// A null marshaler yields a zero pointer, which the native side sees as a null interface.
         /// </summary>
@@ -82,7 +82,7 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
 
     /// <summary>
     /// Same marshaling pattern as above, for AdaptiveDateInputRenderer, with its IID taken from
-    /// cc.tx.
+    /// InterfaceIdBytes.IAdaptiveDateInputRenderer.
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public struct AdaptiveDateInputRenderer
@@ -90,8 +90,8 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
         /// <summary>
         /// As with the other types, a null renderer gives a null marshaler and no native reference.
         /// </summary>
-        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveDateInputRenderer obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveDateInputRenderer>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::cc.tx()), true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveDateInputRenderer obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::cc.tx()), true);
+        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveDateInputRenderer obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveDateInputRenderer>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveDateInputRenderer()), true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveDateInputRenderer obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveDateInputRenderer()), true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static new global::AdaptiveCards.Rendering.WinUI3.AdaptiveDateInputRenderer FromAbi(nint thisPtr) => global::AdaptiveCards.Rendering.WinUI3.AdaptiveDateInputRenderer.FromAbi(thisPtr);
         /// <summary>
@@ -111,13 +111,13 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
 
     /// <summary>
     /// Same marshaling pattern, for AdaptiveElementRendererRegistration, with its IID taken from
-    /// cc.ty.
+    /// InterfaceIdBytes.IAdaptiveElementRendererRegistration.
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public struct AdaptiveElementRendererRegistration
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveElementRendererRegistration obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveElementRendererRegistration>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::cc.ty()), true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveElementRendererRegistration obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::cc.ty()), true);
+        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveElementRendererRegistration obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveElementRendererRegistration>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveElementRendererRegistration()), true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveElementRendererRegistration obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveElementRendererRegistration()), true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static new global::AdaptiveCards.Rendering.WinUI3.AdaptiveElementRendererRegistration FromAbi(nint thisPtr) => global::AdaptiveCards.Rendering.WinUI3.AdaptiveElementRendererRegistration.FromAbi(thisPtr);
         /// <summary>
@@ -136,13 +136,13 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
     }
 
     /// <summary>
-    /// Same marshaling pattern, for AdaptiveErrorMessageConfig, with its IID taken from cc.tz.
+    /// Same marshaling pattern, for AdaptiveErrorMessageConfig, with its IID taken from InterfaceIdBytes.IAdaptiveErrorMessageConfig.
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public struct AdaptiveErrorMessageConfig
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveErrorMessageConfig obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveErrorMessageConfig>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::cc.tz()), true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveErrorMessageConfig obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::cc.tz()), true);
+        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveErrorMessageConfig obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveErrorMessageConfig>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveErrorMessageConfig()), true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveErrorMessageConfig obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveErrorMessageConfig()), true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static new global::AdaptiveCards.Rendering.WinUI3.AdaptiveErrorMessageConfig FromAbi(nint thisPtr) => global::AdaptiveCards.Rendering.WinUI3.AdaptiveErrorMessageConfig.FromAbi(thisPtr);
         /// <summary>
@@ -161,13 +161,13 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
     }
 
     /// <summary>
-    /// Same marshaling pattern, for AdaptiveExecuteActionRenderer, with its IID taken from cc.ua.
+    /// Same marshaling pattern, for AdaptiveExecuteActionRenderer, with its IID taken from InterfaceIdBytes.IAdaptiveExecuteActionRenderer.
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public struct AdaptiveExecuteActionRenderer
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveExecuteActionRenderer obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveExecuteActionRenderer>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::cc.ua()), true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveExecuteActionRenderer obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::cc.ua()), true);
+        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveExecuteActionRenderer obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveExecuteActionRenderer>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveExecuteActionRenderer()), true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveExecuteActionRenderer obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveExecuteActionRenderer()), true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static new global::AdaptiveCards.Rendering.WinUI3.AdaptiveExecuteActionRenderer FromAbi(nint thisPtr) => global::AdaptiveCards.Rendering.WinUI3.AdaptiveExecuteActionRenderer.FromAbi(thisPtr);
         /// <summary>
@@ -186,13 +186,13 @@ namespace ABI.AdaptiveCards.Rendering.WinUI3
     }
 
     /// <summary>
-    /// Same marshaling pattern, for AdaptiveFactSetConfig, with its IID taken from cc.ub.
+    /// Same marshaling pattern, for AdaptiveFactSetConfig, with its IID taken from InterfaceIdBytes.IAdaptiveFactSetConfig.
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public struct AdaptiveFactSetConfig
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveFactSetConfig obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveFactSetConfig>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::cc.ub()), true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveFactSetConfig obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::cc.ub()), true);
+        public static WinRT.IObjectReference CreateMarshaler(global::AdaptiveCards.Rendering.WinUI3.AdaptiveFactSetConfig obj) => obj is not null ? WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveFactSetConfig>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveFactSetConfig()), true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::AdaptiveCards.Rendering.WinUI3.AdaptiveFactSetConfig obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(global::InterfaceIdBytes.IAdaptiveFactSetConfig()), true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static new global::AdaptiveCards.Rendering.WinUI3.AdaptiveFactSetConfig FromAbi(nint thisPtr) => global::AdaptiveCards.Rendering.WinUI3.AdaptiveFactSetConfig.FromAbi(thisPtr);
         /// <summary>

@@ -91,35 +91,35 @@ internal static class IidData
 
 /// <summary>
 /// Interface ids, each 16 bytes in System.Guid byte order: a class's entry is the id of its
-/// default interface (its ProjectedRuntimeClass attribute); the trailing comment names the interface.
+/// default interface (its ProjectedRuntimeClass attribute), named by that interface.
 /// </summary>
-internal static class cc
+internal static class InterfaceIdBytes
 {
-    internal static global::System.ReadOnlySpan<byte> tr() => new byte[] { 84, 204, 139, 240, 249, 236, 43, 88, 147, 230, 26, 29, 102, 163, 204, 202 }; // IAdaptiveColorsConfig
-    internal static global::System.ReadOnlySpan<byte> ts() => new byte[] { 29, 65, 220, 50, 99, 135, 88, 91, 188, 197, 249, 6, 209, 238, 159, 122 }; // IAdaptiveColumnRenderer
-    internal static global::System.ReadOnlySpan<byte> tt() => new byte[] { 118, 21, 169, 139, 90, 119, 163, 93, 188, 30, 240, 8, 124, 126, 12, 177 }; // IAdaptiveColumnSetRenderer
-    internal static global::System.ReadOnlySpan<byte> tw() => new byte[] { 21, 223, 255, 119, 52, 14, 145, 89, 164, 241, 99, 95, 156, 233, 19, 60 }; // IAdaptiveContainerStylesDefinition
-    internal static global::System.ReadOnlySpan<byte> tx() => new byte[] { 166, 201, 250, 23, 176, 207, 47, 94, 178, 250, 163, 4, 35, 184, 213, 73 }; // IAdaptiveDateInputRenderer
-    internal static global::System.ReadOnlySpan<byte> ty() => new byte[] { 2, 151, 245, 29, 137, 177, 10, 89, 128, 75, 177, 184, 153, 187, 142, 73 }; // IAdaptiveElementRendererRegistration
-    internal static global::System.ReadOnlySpan<byte> tz() => new byte[] { 38, 23, 54, 140, 34, 36, 75, 94, 178, 216, 24, 209, 76, 255, 17, 193 }; // IAdaptiveErrorMessageConfig
-    internal static global::System.ReadOnlySpan<byte> ua() => new byte[] { 247, 79, 155, 19, 244, 191, 209, 86, 148, 218, 87, 186, 114, 57, 87, 1 }; // IAdaptiveExecuteActionRenderer
-    internal static global::System.ReadOnlySpan<byte> ub() => new byte[] { 145, 229, 254, 209, 244, 180, 61, 92, 183, 74, 39, 214, 41, 133, 172, 43 }; // IAdaptiveFactSetConfig
-    internal static global::System.ReadOnlySpan<byte> uc() => new byte[] { 188, 182, 84, 32, 65, 184, 142, 81, 170, 229, 149, 127, 245, 45, 135, 129 }; // IAdaptiveFactSetRenderer
-    internal static global::System.ReadOnlySpan<byte> ud() => new byte[] { 140, 144, 28, 90, 163, 223, 80, 90, 149, 102, 72, 152, 77, 204, 229, 236 }; // IAdaptiveFactSetTextConfig
-    internal static global::System.ReadOnlySpan<byte> ue() => new byte[] { 191, 40, 168, 37, 103, 41, 88, 83, 165, 89, 110, 119, 37, 140, 23, 119 }; // IAdaptiveFeatureRegistration
-    internal static global::System.ReadOnlySpan<byte> uf() => new byte[] { 239, 15, 195, 168, 79, 4, 114, 82, 152, 75, 157, 153, 36, 135, 77, 128 }; // IAdaptiveFontSizesConfig
-    internal static global::System.ReadOnlySpan<byte> ug() => new byte[] { 216, 121, 48, 36, 235, 6, 234, 83, 143, 45, 6, 137, 144, 175, 243, 195 }; // IAdaptiveFontTypeDefinition
-    internal static global::System.ReadOnlySpan<byte> uh() => new byte[] { 150, 136, 168, 57, 57, 132, 255, 86, 132, 163, 77, 160, 236, 252, 233, 225 }; // IAdaptiveFontTypesDefinition
-    internal static global::System.ReadOnlySpan<byte> ui() => new byte[] { 129, 114, 248, 24, 132, 120, 218, 87, 166, 64, 210, 147, 145, 160, 242, 2 }; // IAdaptiveFontWeightsConfig
-    internal static global::System.ReadOnlySpan<byte> uj() => new byte[] { 125, 72, 156, 176, 220, 42, 238, 85, 189, 192, 247, 36, 161, 26, 4, 127 }; // IAdaptiveHighlightColorConfig
-    internal static global::System.ReadOnlySpan<byte> ur() => new byte[] { 188, 130, 16, 187, 9, 70, 223, 91, 191, 2, 17, 172, 57, 70, 210, 167 }; // IAdaptiveInputLabelConfig
-    internal static global::System.ReadOnlySpan<byte> us() => new byte[] { 55, 141, 162, 213, 135, 33, 86, 95, 181, 231, 11, 218, 133, 177, 68, 126 }; // IAdaptiveInputs
-    internal static global::System.ReadOnlySpan<byte> ut() => new byte[] { 253, 61, 199, 22, 26, 1, 250, 80, 174, 109, 202, 28, 98, 76, 255, 250 }; // IAdaptiveInputsConfig
-    internal static global::System.ReadOnlySpan<byte> uu() => new byte[] { 102, 73, 156, 164, 201, 118, 240, 88, 189, 217, 129, 144, 255, 14, 246, 73 }; // IAdaptiveLabelConfig
-    internal static global::System.ReadOnlySpan<byte> vi() => new byte[] { 239, 114, 39, 70, 210, 224, 187, 80, 183, 223, 246, 219, 244, 225, 74, 29 }; // IAdaptiveSubmitActionRenderer
-    internal static global::System.ReadOnlySpan<byte> vj() => new byte[] { 107, 126, 255, 71, 255, 222, 238, 90, 131, 4, 180, 5, 98, 145, 15, 106 }; // IAdaptiveTableConfig
-    internal static global::System.ReadOnlySpan<byte> vk() => new byte[] { 4, 199, 118, 26, 167, 155, 176, 80, 190, 218, 16, 150, 5, 206, 77, 61 }; // IAdaptiveTableRenderer
-    internal static global::System.ReadOnlySpan<byte> vl() => new byte[] { 49, 63, 127, 3, 175, 137, 70, 92, 169, 112, 155, 223, 46, 223, 58, 186 }; // IAdaptiveTextBlockConfig
-    internal static global::System.ReadOnlySpan<byte> vx() => new byte[] { 252, 233, 34, 173, 135, 2, 6, 94, 188, 47, 117, 187, 178, 215, 21, 194 }; // IAdaptiveElementRenderer
-    internal static global::System.ReadOnlySpan<byte> vy() => new byte[] { 99, 204, 234, 65, 180, 165, 45, 87, 143, 252, 104, 95, 179, 204, 127, 122 }; // IAdaptiveActionRenderer
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveColorsConfig() => new byte[] { 84, 204, 139, 240, 249, 236, 43, 88, 147, 230, 26, 29, 102, 163, 204, 202 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveColumnRenderer() => new byte[] { 29, 65, 220, 50, 99, 135, 88, 91, 188, 197, 249, 6, 209, 238, 159, 122 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveColumnSetRenderer() => new byte[] { 118, 21, 169, 139, 90, 119, 163, 93, 188, 30, 240, 8, 124, 126, 12, 177 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveContainerStylesDefinition() => new byte[] { 21, 223, 255, 119, 52, 14, 145, 89, 164, 241, 99, 95, 156, 233, 19, 60 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveDateInputRenderer() => new byte[] { 166, 201, 250, 23, 176, 207, 47, 94, 178, 250, 163, 4, 35, 184, 213, 73 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveElementRendererRegistration() => new byte[] { 2, 151, 245, 29, 137, 177, 10, 89, 128, 75, 177, 184, 153, 187, 142, 73 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveErrorMessageConfig() => new byte[] { 38, 23, 54, 140, 34, 36, 75, 94, 178, 216, 24, 209, 76, 255, 17, 193 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveExecuteActionRenderer() => new byte[] { 247, 79, 155, 19, 244, 191, 209, 86, 148, 218, 87, 186, 114, 57, 87, 1 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveFactSetConfig() => new byte[] { 145, 229, 254, 209, 244, 180, 61, 92, 183, 74, 39, 214, 41, 133, 172, 43 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveFactSetRenderer() => new byte[] { 188, 182, 84, 32, 65, 184, 142, 81, 170, 229, 149, 127, 245, 45, 135, 129 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveFactSetTextConfig() => new byte[] { 140, 144, 28, 90, 163, 223, 80, 90, 149, 102, 72, 152, 77, 204, 229, 236 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveFeatureRegistration() => new byte[] { 191, 40, 168, 37, 103, 41, 88, 83, 165, 89, 110, 119, 37, 140, 23, 119 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveFontSizesConfig() => new byte[] { 239, 15, 195, 168, 79, 4, 114, 82, 152, 75, 157, 153, 36, 135, 77, 128 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveFontTypeDefinition() => new byte[] { 216, 121, 48, 36, 235, 6, 234, 83, 143, 45, 6, 137, 144, 175, 243, 195 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveFontTypesDefinition() => new byte[] { 150, 136, 168, 57, 57, 132, 255, 86, 132, 163, 77, 160, 236, 252, 233, 225 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveFontWeightsConfig() => new byte[] { 129, 114, 248, 24, 132, 120, 218, 87, 166, 64, 210, 147, 145, 160, 242, 2 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveHighlightColorConfig() => new byte[] { 125, 72, 156, 176, 220, 42, 238, 85, 189, 192, 247, 36, 161, 26, 4, 127 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveInputLabelConfig() => new byte[] { 188, 130, 16, 187, 9, 70, 223, 91, 191, 2, 17, 172, 57, 70, 210, 167 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveInputs() => new byte[] { 55, 141, 162, 213, 135, 33, 86, 95, 181, 231, 11, 218, 133, 177, 68, 126 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveInputsConfig() => new byte[] { 253, 61, 199, 22, 26, 1, 250, 80, 174, 109, 202, 28, 98, 76, 255, 250 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveLabelConfig() => new byte[] { 102, 73, 156, 164, 201, 118, 240, 88, 189, 217, 129, 144, 255, 14, 246, 73 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveSubmitActionRenderer() => new byte[] { 239, 114, 39, 70, 210, 224, 187, 80, 183, 223, 246, 219, 244, 225, 74, 29 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveTableConfig() => new byte[] { 107, 126, 255, 71, 255, 222, 238, 90, 131, 4, 180, 5, 98, 145, 15, 106 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveTableRenderer() => new byte[] { 4, 199, 118, 26, 167, 155, 176, 80, 190, 218, 16, 150, 5, 206, 77, 61 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveTextBlockConfig() => new byte[] { 49, 63, 127, 3, 175, 137, 70, 92, 169, 112, 155, 223, 46, 223, 58, 186 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveElementRenderer() => new byte[] { 252, 233, 34, 173, 135, 2, 6, 94, 188, 47, 117, 187, 178, 215, 21, 194 };
+    internal static global::System.ReadOnlySpan<byte> IAdaptiveActionRenderer() => new byte[] { 99, 204, 234, 65, 180, 165, 45, 87, 143, 252, 104, 95, 179, 204, 127, 122 };
 }
