@@ -77,7 +77,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             {
                 return null;
             }
-            return (AdaptiveCardParseResult)global::WinRT.MarshalInspectable<AdaptiveCardParseResult>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<AdaptiveCardParseResult>.FromAbi(thisPtr);
         }
         
         internal AdaptiveCardParseResult(global::WinRT.IObjectReference objRef)

@@ -31,7 +31,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             if (thisPtr == global::System.IntPtr.Zero) return null;
             // MarshalInspectable looks up a wrapper already registered for this pointer, so
             // identity is kept across the boundary.
-            return (AdaptiveCards.ObjectModel.WinUI3.AdaptiveOpenUrlActionParser)WinRT.MarshalInspectable<AdaptiveCards.ObjectModel.WinUI3.AdaptiveOpenUrlActionParser>.FromAbi(thisPtr);
+            return WinRT.MarshalInspectable<AdaptiveCards.ObjectModel.WinUI3.AdaptiveOpenUrlActionParser>.FromAbi(thisPtr);
         }
         internal AdaptiveOpenUrlActionParser(WinRT.IObjectReference objRef)
         {
@@ -183,7 +183,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         public static AdaptiveCards.ObjectModel.WinUI3.AdaptiveRefresh FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero) return null;
-            return (AdaptiveCards.ObjectModel.WinUI3.AdaptiveRefresh)WinRT.MarshalInspectable<AdaptiveCards.ObjectModel.WinUI3.AdaptiveRefresh>.FromAbi(thisPtr);
+            return WinRT.MarshalInspectable<AdaptiveCards.ObjectModel.WinUI3.AdaptiveRefresh>.FromAbi(thisPtr);
         }
         internal AdaptiveRefresh(WinRT.IObjectReference objRef)
         {
@@ -291,7 +291,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         public static AdaptiveCards.ObjectModel.WinUI3.AdaptiveRemoteResourceInformation FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero) return null;
-            return (AdaptiveCards.ObjectModel.WinUI3.AdaptiveRemoteResourceInformation)WinRT.MarshalInspectable<AdaptiveCards.ObjectModel.WinUI3.AdaptiveRemoteResourceInformation>.FromAbi(thisPtr);
+            return WinRT.MarshalInspectable<AdaptiveCards.ObjectModel.WinUI3.AdaptiveRemoteResourceInformation>.FromAbi(thisPtr);
         }
         internal AdaptiveRemoteResourceInformation(WinRT.IObjectReference objRef)
         {
@@ -412,7 +412,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         public static AdaptiveCards.ObjectModel.WinUI3.AdaptiveRequirement FromAbi(global::System.IntPtr thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero) return null;
-            return (AdaptiveCards.ObjectModel.WinUI3.AdaptiveRequirement)WinRT.MarshalInspectable<AdaptiveCards.ObjectModel.WinUI3.AdaptiveRequirement>.FromAbi(thisPtr);
+            return WinRT.MarshalInspectable<AdaptiveCards.ObjectModel.WinUI3.AdaptiveRequirement>.FromAbi(thisPtr);
         }
         internal AdaptiveRequirement(WinRT.IObjectReference objRef)
         {

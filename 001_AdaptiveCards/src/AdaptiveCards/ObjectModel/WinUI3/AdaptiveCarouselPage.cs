@@ -69,7 +69,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
 
             // Non-zero pointers go through the shared inspectable marshaler, which is what lets a
             // pointer registered by the constructor come back as the same managed instance.
-            return (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveCarouselPage)global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveCarouselPage>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveCarouselPage>.FromAbi(thisPtr);
         }
 
         internal AdaptiveCarouselPage(WinRT.IObjectReference objRef)

@@ -74,7 +74,7 @@ private global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveExecuteAction _default
               return null;
           }
 
-          return (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction)global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction>.FromAbi(thisPtr);
+          return global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteAction>.FromAbi(thisPtr);
     }
 
     /// <summary>

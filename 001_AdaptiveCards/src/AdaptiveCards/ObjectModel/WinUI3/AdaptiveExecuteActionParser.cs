@@ -57,7 +57,7 @@ private global::AdaptiveCards.ObjectModel.WinUI3.IAdaptiveExecuteActionParser _d
               return null;
           }
 
-          return (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteActionParser)global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteActionParser>.FromAbi(thisPtr);
+          return global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveExecuteActionParser>.FromAbi(thisPtr);
     }
 
     /// <summary>

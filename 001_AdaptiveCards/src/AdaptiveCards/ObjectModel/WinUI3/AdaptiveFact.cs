@@ -61,7 +61,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </remarks>
         /// <param name="thisPtr">The WinRT object.</param>
         /// <returns></returns>
-        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFact FromAbi(nint thisPtr) => thisPtr == default(nint) ? default : (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFact)global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFact>.FromAbi(thisPtr);
+        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFact FromAbi(nint thisPtr) => thisPtr == default(nint) ? default : global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFact>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows the incoming reference to the fact interface by IID; if the native object does
         /// not implement that interface the cast fails here instead of at the first property call.

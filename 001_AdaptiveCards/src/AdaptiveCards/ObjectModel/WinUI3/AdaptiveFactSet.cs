@@ -73,7 +73,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </remarks>
         /// <param name="thisPtr">The WinRT object.</param>
         /// <returns></returns>
-        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFactSet FromAbi(nint thisPtr) => thisPtr == default(nint) ? default : (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFactSet)global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFactSet>.FromAbi(thisPtr);
+        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFactSet FromAbi(nint thisPtr) => thisPtr == default(nint) ? default : global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveFactSet>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows the incoming reference to the fact-set interface by IID, so a native object that
         /// is not a fact set fails here.

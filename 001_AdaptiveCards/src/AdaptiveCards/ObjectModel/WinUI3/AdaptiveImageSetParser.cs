@@ -67,7 +67,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         /// <param name="thisPtr">A pointer to the object.</param>
         /// <returns>A <see cref="AdaptiveImageSetParser"/> instance for the provided <paramref name="thisPtr"/>.</returns>
-        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveImageSetParser? FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveImageSetParser)global::WinRT.MarshalInspectable<AdaptiveImageSetParser>.FromAbi(thisPtr);
+        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveImageSetParser? FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<AdaptiveImageSetParser>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows the given reference to the parser interface; if the object does not implement
         /// it, construction fails here rather than at first use.

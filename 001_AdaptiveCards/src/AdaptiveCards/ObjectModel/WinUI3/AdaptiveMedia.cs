@@ -67,7 +67,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// </summary>
         /// <param name="thisPtr">A pointer to the object.</param>
         /// <returns>A <see cref="AdaptiveMedia"/> instance for the provided <paramref name="thisPtr"/>.</returns>
-        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveMedia? FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveMedia)global::WinRT.MarshalInspectable<AdaptiveMedia>.FromAbi(thisPtr);
+        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveMedia? FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<AdaptiveMedia>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows the given reference to the media interface; if the object does not implement it,
         /// construction fails here.

@@ -73,7 +73,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             }
             // This may return a wrapper that already exists for the pointer. The cast throws if
             // the registered object is of another type.
-            var instance = (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveSubmitAction)global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveSubmitAction>.FromAbi(thisPtr);
+            var instance = global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveSubmitAction>.FromAbi(thisPtr);
             if (instance is not null)
             {
                 return instance;

@@ -55,7 +55,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
             {
                 return default;
             }
-            var instance = (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveSubmitActionParser)global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveSubmitActionParser>.FromAbi(thisPtr);
+            var instance = global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveSubmitActionParser>.FromAbi(thisPtr);
             if (instance is not null)
             {
                 return instance;

@@ -38,7 +38,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
 
         /// <summary>Creates a <see cref="AdaptiveTimeInputParser"/> instance from the ABI.</summary>
         /// <param name="thisPtr">The object instance pointer.</param>
-        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveTimeInputParser FromAbi(nint thisPtr) => thisPtr == default ? null : (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveTimeInputParser)global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveTimeInputParser>.FromAbi(thisPtr);
+        public static global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveTimeInputParser FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveTimeInputParser>.FromAbi(thisPtr);
         /// <summary>
         /// Holds the native object through its IAdaptiveTimeInputParser interface; the same
         /// reference backs NativeObject and ThisPtr.

@@ -66,7 +66,7 @@ namespace AdaptiveCards.ObjectModel.WinUI3
         /// through the inspectable path, which can return an existing wrapper for that native
         /// object.
         /// </summary>
-        public static unsafe global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveToggleInput? FromAbi(nint thisPtr) => thisPtr != default ? (global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveToggleInput)WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveToggleInput>.FromAbi(thisPtr) : null;
+        public static unsafe global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveToggleInput? FromAbi(nint thisPtr) => thisPtr != default ? WinRT.MarshalInspectable<global::AdaptiveCards.ObjectModel.WinUI3.AdaptiveToggleInput>.FromAbi(thisPtr) : null;
         /// <summary>
         /// Creates an <see cref="AdaptiveToggleInput"/> from an <see cref="WinRT.IObjectReference"/>.
         /// </summary>

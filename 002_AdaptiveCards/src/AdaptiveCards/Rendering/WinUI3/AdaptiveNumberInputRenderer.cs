@@ -76,7 +76,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             if (thisPtr == global::System.IntPtr.Zero)
                 return null;
-            return (global::AdaptiveCards.Rendering.WinUI3.AdaptiveNumberInputRenderer)global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveNumberInputRenderer>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveNumberInputRenderer>.FromAbi(thisPtr);
         }
 
         /// <summary>

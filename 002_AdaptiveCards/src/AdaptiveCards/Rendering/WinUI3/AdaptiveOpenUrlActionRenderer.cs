@@ -73,7 +73,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             if (thisPtr == global::System.IntPtr.Zero)
                 return null;
-            return (global::AdaptiveCards.Rendering.WinUI3.AdaptiveOpenUrlActionRenderer)global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveOpenUrlActionRenderer>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveOpenUrlActionRenderer>.FromAbi(thisPtr);
         }
 
         /// <summary>

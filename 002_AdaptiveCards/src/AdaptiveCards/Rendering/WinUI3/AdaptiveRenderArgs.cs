@@ -56,7 +56,7 @@ namespace AdaptiveCards.Rendering.WinUI3
         {
             if (thisPtr == global::System.IntPtr.Zero)
                 return null;
-            return (global::AdaptiveCards.Rendering.WinUI3.AdaptiveRenderArgs)global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveRenderArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::AdaptiveCards.Rendering.WinUI3.AdaptiveRenderArgs>.FromAbi(thisPtr);
         }
 
         /// <summary>
